@@ -1,0 +1,41 @@
+// Stand-in for the host ERP's message boxes and exceptions (Retail.Object).
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace Retail.Object
+{
+    public class UTongException : Exception
+    {
+        public UTongException(string message) : base(message) { }
+    }
+
+    public class JalvaNiaException : Exception
+    {
+        public JalvaNiaException(string message) : base(message) { }
+    }
+
+    public static class UMessageBox
+    {
+        /// <summary>Every message shown, in order.</summary>
+        public static readonly List<string> Shown = new List<string>();
+
+        /// <summary>When a test sets it, no window opens and each box answers with it.</summary>
+        public static DialogResult? Answer;
+
+        private static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
+        {
+            if (string.IsNullOrEmpty(text))
+                return DialogResult.None;
+            Shown.Add(text);
+            if (Answer.HasValue)
+                return Answer.Value;
+            return MessageBox.Show(text, caption, buttons, icon);
+        }
+
+        public static void NotifyErrorStatus(Exception ex)
+        {
+            Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+    }
+}

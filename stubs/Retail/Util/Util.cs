@@ -1,0 +1,144 @@
+// Stand-in for the host ERP's utilities (Retail.Util): conversions, the INI file, date formats,
+// deep copies and window positions, doing the work the plug-in relies on.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Reflection;
+using System.Text;
+using Retail.Object;
+
+namespace Retail.Util
+{
+    public class ConvertUtil
+    {
+        public static readonly ConvertUtil Instance = new ConvertUtil();
+
+        public string ToString(object value)
+        {
+            if (value == null || value == DBNull.Value)
+                return string.Empty;
+            return Convert.ToString(value, CultureInfo.InvariantCulture);
+        }
+
+        public decimal ToDecimal(object value)
+        {
+            decimal result;
+            return decimal.TryParse(ToString(value), NumberStyles.Any, CultureInfo.InvariantCulture, out result) ? result : 0M;
+        }
+
+        public int ToInt32(object value)
+        {
+            return (int)Math.Truncate(ToDecimal(value));
+        }
+
+        /// <summary>"1" or "true" (any case) is true; anything else false.</summary>
+        public bool ToBoolean(object value)
+        {
+            string text = ToString(value).Trim();
+            return text == "1" || text.Equals("true", StringComparison.OrdinalIgnoreCase);
+        }
+
+        public string ToBoolString(bool value)
+        {
+            return value ? "1" : "0";
+        }
+
+        /// <summary>The column's text, or empty when the row has no such column.</summary>
+        public string DataRowFieldValue(DataRow dr, string columnName)
+        {
+            return dr.Table.Columns.Contains(columnName) ? ToString(dr[columnName]) : string.Empty;
+        }
+    }
+
+    public class FileUtil
+    {
+        public static readonly FileUtil Instance = new FileUtil();
+
+        /// <summary>The value of key in [section] of the INI file, or empty.</summary>
+        public string ReadIniFile(string section, string key, string fileName)
+        {
+            List<string> lines = ReadLines(fileName);
+            int start = FindSection(lines, section);
+            for (int i = start + 1; start >= 0 && i < lines.Count && !IsSection(lines[i]); i++)
+            {
+                int eq = lines[i].IndexOf('=');
+                if (eq > 0 && lines[i].Substring(0, eq).Trim().Equals(key, StringComparison.OrdinalIgnoreCase))
+                    return lines[i].Substring(eq + 1).Trim();
+            }
+            return string.Empty;
+        }
+
+        public void WriteIniFile(string section, string key, string value, string fileName)
+        {
+            List<string> lines = ReadLines(fileName);
+            int start = FindSection(lines, section);
+            if (start < 0)
+            {
+                lines.Add("[" + section + "]");
+                start = lines.Count - 1;
+            }
+            int i = start + 1;
+            for (; i < lines.Count && !IsSection(lines[i]); i++)
+            {
+                int eq = lines[i].IndexOf('=');
+                if (eq > 0 && lines[i].Substring(0, eq).Trim().Equals(key, StringComparison.OrdinalIgnoreCase))
+                {
+                    lines[i] = key + "=" + value;
+                    File.WriteAllLines(fileName, lines.ToArray(), new UTF8Encoding(false));
+                    return;
+                }
+            }
+            lines.Insert(i, key + "=" + value);
+            File.WriteAllLines(fileName, lines.ToArray(), new UTF8Encoding(false));
+        }
+
+        private static List<string> ReadLines(string fileName)
+        {
+            return File.Exists(fileName) ? new List<string>(File.ReadAllLines(fileName, Encoding.UTF8)) : new List<string>();
+        }
+
+        private static bool IsSection(string line)
+        {
+            return line.Trim().StartsWith("[");
+        }
+
+        private static int FindSection(List<string> lines, string section)
+        {
+            return lines.FindIndex(l => l.Trim().Equals("[" + section + "]", StringComparison.OrdinalIgnoreCase));
+        }
+    }
+
+    public class ObjectUtil
+    {
+        public static readonly ObjectUtil Instance = new ObjectUtil();
+
+        /// <summary>A deep copy: lists and objects are copied member by member, values and strings kept.</summary>
+        public object CopyObject(object source)
+        {
+            if (source == null || source is string || source.GetType().IsValueType)
+                return source;
+            object copy = Activator.CreateInstance(source.GetType());
+            IList list = source as IList;
+            if (list != null)
+            {
+                foreach (object item in list)
+                    ((IList)copy).Add(CopyObject(item));
+                return copy;
+            }
+            foreach (PropertyInfo p in source.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+            {
+                if (p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0)
+                    p.SetValue(copy, CopyObject(p.GetValue(source, null)), null);
+            }
+            return copy;
+        }
+    }
+
+    public class SystemUtil
+    {
+        public enum E_Location { Center, CenterMdiClient, CenterParentForm, CenterScreen }
+    }
+}

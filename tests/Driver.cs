@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Concurrent;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Retail.Component.Base;
+using Retail.Object;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests
+{
+    /// <summary>Opens the plug-in's forms as the launcher does, on one UI thread, in a run folder of the test's own.</summary>
+    public static class Driver
+    {
+        private static readonly BlockingCollection<Action> s_Queue = new BlockingCollection<Action>();
+
+        static Driver()
+        {
+            Thread ui = new Thread(() => { foreach (Action a in s_Queue.GetConsumingEnumerable()) a(); });
+            ui.IsBackground = true;
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+        }
+
+        public static string Stubs
+        {
+            get { return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(Driver).Assembly.Location), "../../../../stubs")); }
+        }
+
+        /// <summary>Runs the body on the UI thread, rethrowing what it throws.</summary>
+        public static void Ui(Action body)
+        {
+            Exception error = null;
+            using (ManualResetEventSlim done = new ManualResetEventSlim())
+            {
+                s_Queue.Add(() => { try { body(); } catch (Exception ex) { error = ex; } finally { done.Set(); } });
+                done.Wait();
+            }
+            if (error != null)
+                throw new Exception(error.Message, error);
+        }
+
+        /// <summary>A new run folder as the current directory, with the test database's settings; returns the settings file.</summary>
+        public static string NewRunFolder(params string[] settingLines)
+        {
+            string run = Path.Combine(Path.GetTempPath(), "bs-test-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(run);
+            Directory.SetCurrentDirectory(run);
+            string settings = Path.Combine(run, "settings.ini");
+            string text = File.ReadAllText(Path.Combine(Stubs, "settings.ini")).Replace("Database=batchscanner;", "Database=batchscanner_test;");
+            foreach (string line in settingLines)
+                text = System.Text.RegularExpressions.Regex.Replace(text, "(?m)^" + line.Split('=')[0] + "=.*$", line);
+            File.WriteAllText(settings, text);
+            UMessageBox.Answer = DialogResult.OK;
+            UMessageBox.Shown.Clear();
+            return settings;
+        }
+
+        /// <summary>Opens the form as the launcher does and shows it.</summary>
+        public static UForm Show(string formName, string settings)
+        {
+            UForm form = Launcher.Program.Open(formName, settings);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        public static Button Button(Control root, string text)
+        {
+            foreach (Control c in root.Controls)
+            {
+                if (c is Button && c.Text == text)
+                    return (Button)c;
+                Button found = Button(c, text);
+                if (found != null)
+                    return found;
+            }
+            return null;
+        }
+
+        public static T Find<T>(Control root, Func<T, bool> match = null) where T : Control
+        {
+            foreach (Control c in root.Controls)
+            {
+                if (c is T && (match == null || match((T)c)))
+                    return (T)c;
+                T found = Find(c, match);
+                if (found != null)
+                    return found;
+            }
+            return null;
+        }
+
+        public static void Click(Control root, string text)
+        {
+            Button(root, text).PerformClick();
+            Application.DoEvents();
+        }
+    }
+}
