@@ -1,6 +1,7 @@
 #!/bin/bash
 # Host ERP database stand-in loader: stubs/db/load.sh DBNAME -- creates DBNAME (utf8mb4) if missing,
-# then loads schema.sql, seed.sql and every src/sql/*.sql into it with `mysql -uroot`.
+# then loads schema.sql, seed.sql, procedures.sql (the host's stored procedures), every src/sql/*.sql
+# and seed_scans.sql (seed rows of the plug-in's table) into it with `mysql -uroot`.
 set -e
 
 if [ $# -ne 1 ] || [ -z "$1" ]; then
@@ -25,8 +26,10 @@ load() {
 
 load "$HERE/schema.sql"
 load "$HERE/seed.sql"
+load "$HERE/procedures.sql"
 shopt -s nullglob
 for f in "$ROOT"/src/sql/*.sql; do
     load "$f"
 done
+load "$HERE/seed_scans.sql"
 echo "database $DB loaded"

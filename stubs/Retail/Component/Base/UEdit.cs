@@ -31,9 +31,9 @@ namespace Retail.Component.Base
             set { m_CheckBox.Checked = value; }
         }
 
-        protected override void OnLoad(EventArgs e)
+        protected override void OnCreateControl()
         {
-            base.OnLoad(e);
+            base.OnCreateControl();
             m_CheckBox.Text = Properties.Caption;
             if (Properties.Appearance.Options.UseForeColor)
                 m_CheckBox.ForeColor = Properties.Appearance.ForeColor;

@@ -131,6 +131,7 @@ namespace Retail.Component.Base
                 if (column.FooterSummary.HasValue)
                     m_Footer.Rows[0].Cells[column.FieldName].Value = MainView.SummaryText(column);
             }
+            m_Footer.ClearSelection();
         }
 
         public void BeginInit() { }

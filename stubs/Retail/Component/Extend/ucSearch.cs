@@ -150,6 +150,7 @@ namespace Retail.Component.Extend
             FlowLayoutPanel panel = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false };
             panel.Controls.AddRange(new Control[] { m_ItemGroup, m_Vendor, m_Large, m_Middle, m_Small });
             Controls.Add(panel);
+            AutoSize = true;
         }
 
         /// <summary>As wide as its five lists, so that a layout column sized to it leaves room beside it.</summary>
