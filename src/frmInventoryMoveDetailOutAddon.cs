@@ -125,7 +125,7 @@ namespace Addon.BatchScanner
                 // This counts the rows shown in the grid, before the zero-quantity rows are
                 // removed during the save.
                 if (gvList.RowCount == 0)
-                    throw new UTongException(LanguageCode.LANGUAGE_EMPTY_BILLDATA);
+                    throw new UTongException(Retail.Object.LanguageCode.LANGUAGE_EMPTY_BILLDATA);
 
                 // The source warehouse is required in both modes.
                 if (ucWarehouse.WarehouseCode == string.Empty)

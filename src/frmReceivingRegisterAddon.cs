@@ -185,7 +185,7 @@ namespace Addon.BatchScanner
                 new Retail.DataLayer.CDataLayerBase(IAccessLayer).GetDataSetProc(
                     ref commandparameter);
 
-                m_PurchaseBill.PurchaseBillDetailList = spCommand.FillData(commandparameter);
+                m_PurchaseBill.PurchaseBillDetailList = (List<Retail.Object.PurchaseBillDetail>)spCommand.FillData(commandparameter);
 
                 foreach (BatchTerminalExtend p in m_BatchTerminalExtendList)
                 {

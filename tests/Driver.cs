@@ -59,6 +59,12 @@ namespace Tests
             return settings;
         }
 
+        /// <summary>A new run folder and the host's login from its settings.</summary>
+        public static void Login()
+        {
+            Retail.Object.Login.Load(NewRunFolder());
+        }
+
         /// <summary>Opens the form as the launcher does and shows it.</summary>
         public static UForm Show(string formName, string settings)
         {

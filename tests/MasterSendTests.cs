@@ -48,7 +48,7 @@ namespace Tests
             {
                 UForm form = Driver.Show("frmMasterSend", settings);
                 Driver.Click(form, Refresh);
-                Assert.Equal(9, Driver.Field<UGridView>(form, "gvList").RowCount);
+                Assert.Equal(10, Driver.Field<UGridView>(form, "gvList").RowCount);
 
                 Driver.Click(form, Send);
                 Driver.Field<URadioButton>(form, "uRadioButton1").SelectedIndex = 1;
@@ -60,8 +60,8 @@ namespace Tests
             foreach (string master in new[] { Dt930Master, Dt970Master })
             {
                 string[] barcodes = Records(master).Select(r => r.Substring(0, 16).Trim()).ToArray();
-                // Eight items carry a barcode; the one without is left out; the order is by barcode.
-                Assert.Equal(8, barcodes.Length);
+                // Nine items carry a barcode; the one without is left out; the order is by barcode.
+                Assert.Equal(9, barcodes.Length);
                 Assert.Equal(barcodes.OrderBy(b => b, StringComparer.Ordinal), barcodes);
             }
             Assert.Contains("multi32e.exe started", WaitForStart(Path.Combine(run, @"C:/Program Files/MULTIDROP\")).Single());
@@ -85,11 +85,9 @@ namespace Tests
                 int nameBytes = national == "Korean" ? 20 : 40;
                 string[] records = Records(Dt930Master);
                 Assert.All(records, r => Assert.Equal(16 + nameBytes + 4 * 7, Encoding.Default.GetByteCount(r)));
-                // 8801000000012 신라면: in-price 700, out-price 1000 with one decimal, stock 70 and month stock 40 with none.
-                string first = records[0];
-                Assert.StartsWith("8801000000012   신라면", first);
-                string numbers = first.Substring(first.Length - 28);
-                Assert.Equal("  700.0 1000.0     70     40", numbers);
+                // 8801000000081: prices 25000 and 39000 with one decimal fill their 7 bytes; stock 5 and month stock 3 with none.
+                string record = records.Single(r => r.StartsWith("8801000000081   유기농 국내산"));
+                Assert.Equal("25000.039000.0      5      3", record.Substring(record.Length - 28));
             }
         }
 
@@ -152,7 +150,7 @@ namespace Tests
                 range[0].Value = new DateTime(2026, 12, 1);
                 range[1].Value = new DateTime(2026, 12, 31);
                 Driver.Click(form, Refresh);
-                Assert.Equal(9, Driver.Field<UGridView>(form, "gvList").RowCount);
+                Assert.Equal(10, Driver.Field<UGridView>(form, "gvList").RowCount);
 
                 Driver.Field<UCheckBox>(form, "chkUseDate").Checked = true;
                 Driver.Click(form, Refresh);

@@ -43,3 +43,60 @@ namespace DevExpress.XtraEditors.Repository
         public void EndInit() { }
     }
 }
+
+namespace DevExpress.XtraEditors.Repository
+{
+    using DevExpress.XtraEditors.Controls;
+
+    public class MaskProperties
+    {
+        public string EditMask { get; set; }
+        public bool BeepOnError { get; set; }
+        public bool SaveLiteral { get; set; }
+        public bool UseMaskAsDisplayFormat { get; set; }
+    }
+
+    /// <summary>The settings of a text-like editor: appearance, buttons and mask.</summary>
+    public class RepositoryItemButtonEdit : RepositoryItem, ISupportInitialize
+    {
+        public RepositoryItemButtonEdit()
+        {
+            Appearance = new AppearanceObject();
+            AppearanceDisabled = new AppearanceObject();
+            Buttons = new EditorButtonCollection();
+            Mask = new MaskProperties();
+        }
+
+        public AppearanceObject Appearance { get; private set; }
+        public AppearanceObject AppearanceDisabled { get; private set; }
+        public EditorButtonCollection Buttons { get; private set; }
+        public MaskProperties Mask { get; private set; }
+        public BorderStyles BorderStyle { get; set; }
+        public decimal MaxValue { get; set; }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    /// <summary>The settings of an image combo box; in the grid, a column shows an item's text for its value.</summary>
+    public class RepositoryItemImageComboBox : RepositoryItemButtonEdit
+    {
+        public RepositoryItemImageComboBox()
+        {
+            Items = new ImageComboBoxItemCollection();
+        }
+
+        public ImageComboBoxItemCollection Items { get; private set; }
+    }
+
+    public class RepositoryItemDateEdit : RepositoryItemButtonEdit
+    {
+        public RepositoryItemDateEdit()
+        {
+            VistaTimeProperties = new RepositoryItemButtonEdit();
+        }
+
+        public DefaultBoolean VistaDisplayMode { get; set; }
+        public RepositoryItemButtonEdit VistaTimeProperties { get; private set; }
+    }
+}

@@ -159,3 +159,22 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public List<BandedGridColumn> Columns { get; private set; }
     }
 }
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public class CellValueChangedEventArgs : System.EventArgs
+    {
+        public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value)
+        {
+            RowHandle = rowHandle;
+            Column = column;
+            Value = value;
+        }
+
+        public int RowHandle { get; private set; }
+        public GridColumn Column { get; private set; }
+        public object Value { get; private set; }
+    }
+
+    public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
+}

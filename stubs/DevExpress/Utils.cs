@@ -58,6 +58,55 @@ namespace DevExpress.Data
 
 namespace DevExpress.XtraEditors.Controls
 {
+    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
+    public enum ButtonPredefines { Glyph, Close, Ellipsis, Combo, OK, Plus, Minus, Delete }
+
+    /// <summary>An editor's button; the stand-in editors draw none of them.</summary>
+    public class EditorButton
+    {
+        public EditorButton() : this(ButtonPredefines.Combo) { }
+
+        public EditorButton(ButtonPredefines kind)
+        {
+            Kind = kind;
+        }
+
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
+            DevExpress.XtraEditors.ImageLocation imageLocation, System.Drawing.Image image, DevExpress.Utils.KeyShortcut shortcut,
+            DevExpress.Utils.AppearanceObject appearance, string toolTip, object tag, object superTip, bool enableImageTransparency)
+            : this(kind)
+        {
+        }
+
+        public ButtonPredefines Kind { get; set; }
+    }
+
+    public class EditorButtonCollection : System.Collections.Generic.List<EditorButton>
+    {
+    }
+
+    /// <summary>An item of an image combo box: its text and the value it stands for.</summary>
+    public class ImageComboBoxItem
+    {
+        public ImageComboBoxItem(string description, object value)
+        {
+            Description = description;
+            Value = value;
+        }
+
+        public string Description { get; set; }
+        public object Value { get; set; }
+
+        public override string ToString()
+        {
+            return Description;
+        }
+    }
+
+    public class ImageComboBoxItemCollection : System.Collections.Generic.List<ImageComboBoxItem>
+    {
+    }
+
     public class RadioGroupItem
     {
         public RadioGroupItem(object value, string description)
@@ -77,6 +126,30 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItem
     {
         public string Name { get; set; }
+        public bool AutoHeight { get; set; }
         public virtual string DisplayFormat { get { return string.Empty; } }
     }
+}
+
+namespace DevExpress.Utils
+{
+    public class SerializableAppearanceObject : AppearanceObject
+    {
+    }
+
+    public class KeyShortcut
+    {
+        public KeyShortcut(System.Windows.Forms.Keys key)
+        {
+            Key = key;
+        }
+
+        public System.Windows.Forms.Keys Key { get; private set; }
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+    public enum ImageLocation { Default, MiddleCenter, MiddleLeft, MiddleRight }
 }

@@ -139,7 +139,7 @@ CREATE TABLE ReasonCode (
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
 
 -- Basic codes and settings. BAS_TYPE 'CA' = currencies (Field3 = exchange rate to the default
--- currency, 'KRW' with '1'); 'SYS' = system settings (the value in Field3).
+-- currency, 'KRW' with '1'; Field1 'Y' marks the default currency); 'SYS' = system settings (the value in Field3).
 CREATE TABLE BASD (
     BAS_TYPE        VARCHAR(20)  NOT NULL,
     BAS_CODE        VARCHAR(20)  NOT NULL,

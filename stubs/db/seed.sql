@@ -113,7 +113,7 @@ INSERT INTO ReasonCode (ReasonType, ReasonCode, CodeName, HIDE) VALUES
 -- Currencies (Field3 = exchange rate; KRW is the default currency) and system setting A0178
 -- (after a receive's save: Field3 '1' = show the save message, '0' = open the bill-making screen).
 INSERT INTO BASD (BAS_TYPE, BAS_CODE, BAS_NAME, Field1, Field2, Field3) VALUES
-    ('CA',  'KRW',   '원',       '', '', '1'),
+    ('CA',  'KRW',   '원',       'Y', '', '1'),
     ('CA',  'USD',   '미국달러', '', '', '1300'),
     ('CA',  'JPY',   '엔',       '', '', '9.5'),
     ('SYS', 'A0178', '입고 저장 후 처리', '', '', '1');

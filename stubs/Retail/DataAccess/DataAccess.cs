@@ -18,6 +18,9 @@ namespace Retail.DataAccess
             ConnectionString = connectionString;
         }
 
+        /// <summary>The logged-in connection, which the host's data layers use.</summary>
+        public static IAccessLayer Current { get; internal set; }
+
         public string ConnectionString { get; private set; }
     }
 

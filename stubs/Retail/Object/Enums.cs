@@ -26,5 +26,7 @@ namespace Retail.Object
 
     public enum E_DateBetween { Period, TMonth, EXCEPT_TODAY }
 
+    public enum E_CustomerType { NONE, None = NONE, EMPLOYEE, 준회원 }
+
     public enum E_POSEditable { ALL, None, NONE = None, NoUse }
 }

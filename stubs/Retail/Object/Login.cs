@@ -66,6 +66,7 @@ namespace Retail.Object
                     s[line.Substring(0, i).Trim()] = line.Substring(i + 1).Trim();
             }
             AccessLayer access = new AccessLayer(s["ConnectionString"]);
+            AccessLayer.Current = access;
 
             LoginSystem.Instance.National = (E_National)Enum.Parse(typeof(E_National), s["National"]);
             LoginSystem.Instance.AmountPointCount = int.Parse(s["AmountPointCount"]);
@@ -80,6 +81,7 @@ namespace Retail.Object
             Retail.DataLayer.CDataLayerBase db = new Retail.DataLayer.CDataLayerBase(access);
             LoginStore.Instance.Name = Convert.ToString(db.GetScalar("SELECT StoreName FROM Store WHERE Store_CODE = @p0", LoginStore.Instance.Store_CODE));
             LoginEmployee.Instance.Name = Convert.ToString(db.GetScalar("SELECT Name FROM Customer WHERE Customer_CODE = @p0", LoginEmployee.Instance.Employee_CODE));
+            VarObject.Load(access);
             return access;
         }
     }

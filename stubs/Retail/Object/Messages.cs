@@ -37,5 +37,10 @@ namespace Retail.Object
         {
             Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
+
+        public static void SaveOKMessage()
+        {
+            Show("저장되었습니다.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
     }
 }

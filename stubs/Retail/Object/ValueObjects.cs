@@ -33,6 +33,15 @@ namespace Retail.Object
         public string CurrencyAmt { get; set; }
         public string TaxSalesH_CODE { get; set; }
         public string Rate { get; set; }
+        public string InQty { get; set; }
+        public string Amount { get; set; }
+        public string Tax { get; set; }
+        public string TotalAmount { get; set; }
+        public string Store_CODE { get; set; }
+        public string HDATE { get; set; }
+        public string INO { get; set; }
+        public string Warehouse_CODE { get; set; }
+        public string Status { get; set; }
     }
 
     public class InventoryTransDetail
@@ -53,5 +62,13 @@ namespace Retail.Object
         public bool ExpiryAddReceiving { get; set; }
         public string ApplyQty { get; set; }
         public string CarryOverInventoryQty { get; set; }
+        public string Store_CODE { get; set; }
+        public string HDATE { get; set; }
+        public string SNO { get; set; }
+        public string BillSection { get; set; }
+        public string State { get; set; }
+        public string Warehouse_CODE { get; set; }
+        public string AfterStore_CODE { get; set; }
+        public string AfterWarehouse_CODE { get; set; }
     }
 }

@@ -46,6 +46,16 @@ namespace Retail.Util
             return value ? "1" : "0";
         }
 
+        /// <summary>The value rounded to the decimals as the round type says, as text.</summary>
+        public string RoundAmount(decimal value, int decimals, E_RoundType roundType)
+        {
+            decimal scale = (decimal)Math.Pow(10, decimals);
+            decimal rounded = roundType == E_RoundType.RoundUp ? Math.Ceiling(value * scale) / scale
+                : roundType == E_RoundType.RoundDown ? Math.Floor(value * scale) / scale
+                : Math.Round(value, decimals, MidpointRounding.AwayFromZero);
+            return rounded.ToString("F" + decimals, CultureInfo.InvariantCulture);
+        }
+
         /// <summary>The column's text, or empty when the row has no such column.</summary>
         public string DataRowFieldValue(DataRow dr, string columnName)
         {
@@ -135,6 +145,22 @@ namespace Retail.Util
             }
             return copy;
         }
+    }
+
+    public class BizUtil
+    {
+        public static readonly BizUtil Instance = new BizUtil();
+
+        /// <summary>A bill date: yyyyMMdd.</summary>
+        public string MakeBillDate(DateTime date)
+        {
+            return date.ToString("yyyyMMdd");
+        }
+    }
+
+    public class DateUtil
+    {
+        public enum DateTimeFormat { Date, ShortDate, YearMonthDay, YYYY_MM_DD, YYYYMMDD, IsDayTimeSecondSplitString }
     }
 
     public class SystemUtil

@@ -97,9 +97,18 @@ namespace Retail.Component.Base
     }
 
     /// <summary>The host's numeric cell editor; the grid shows its numbers with the login's decimals.</summary>
-    public class UNumericUpDownPoint : RepositoryItem
+    public class UNumericUpDownPoint : RepositoryItemButtonEdit
     {
+        public UNumericUpDownPoint() { }
+
+        public UNumericUpDownPoint(IContainer container) { }
+
         public Retail.Object.E_NumericPoint NumericPoint { get; set; }
+        public bool IsHideZero { get; set; }
+        public bool IsUseSpinWheel { get; set; }
+        public System.Collections.Generic.List<object> TagExtend { get; set; }
+        public object TagInfomation1 { get; set; }
+        public object TagInfomation2 { get; set; }
 
         public override string DisplayFormat
         {

@@ -29,6 +29,10 @@ namespace Retail.Component.Base
         public UserLookAndFeel LookAndFeel { get; private set; }
         public bool IsLoadInitiate { get; set; }
         public string LanguageCode { get; set; }
+        public bool ESCKeyClose { get; set; }
+        public bool IsTaskBarVisible { get; set; }
+        public bool IsNotRestoreLayout { get; set; }
+        public Point KeyboardLocation { get; set; }
 
         public SystemUtil.E_Location FormLocation
         {

@@ -7,9 +7,11 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
@@ -25,6 +27,7 @@ namespace Retail.Component.Base
         private readonly DataGridView m_Footer = new DataGridView();
         private readonly BindingSource m_BindingSource = new BindingSource();
         private UGridView m_MainView;
+        private List<BandedGridColumn> m_Shown = new List<BandedGridColumn>();
 
         public enum E_NextFocus { CellFocus, ColumnEdit, Edit, FocibleSkip, NextControl, OnlyOneRow, Row, VER }
 
@@ -32,6 +35,7 @@ namespace Retail.Component.Base
         {
             container.Add(this);
             ViewCollection = new List<BaseView>();
+            RepositoryItems = new List<RepositoryItem>();
             foreach (DataGridView grid in new[] { m_Grid, m_Footer })
             {
                 grid.AutoGenerateColumns = false;
@@ -44,6 +48,17 @@ namespace Retail.Component.Base
             m_Grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             m_Grid.MultiSelect = false;
             m_Grid.ColumnWidthChanged += delegate(object sender, DataGridViewColumnEventArgs e) { m_Footer.Columns[e.Column.Index].Width = e.Column.Width; };
+            m_Grid.CellValueChanged += delegate(object sender, DataGridViewCellEventArgs e)
+            {
+                if (e.RowIndex >= 0 && m_Shown.Count > e.ColumnIndex)
+                    MainView.OnCellValueChanged(e.RowIndex, m_Shown[e.ColumnIndex], m_Grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+            };
+            m_Grid.CurrentCellDirtyStateChanged += delegate
+            {
+                if (m_Grid.CurrentCell is DataGridViewCheckBoxCell || m_Grid.CurrentCell is DataGridViewComboBoxCell)
+                    m_Grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            };
+            m_Grid.DataError += delegate(object sender, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; };
             m_Footer.Name = "footer";
             m_Footer.Dock = DockStyle.Bottom;
             m_Footer.Height = 25;
@@ -57,6 +72,7 @@ namespace Retail.Component.Base
         }
 
         public List<BaseView> ViewCollection { get; private set; }
+        public List<RepositoryItem> RepositoryItems { get; private set; }
         public bool AllowFocus { get; set; }
         public Color GridBackColor { get; set; }
         public E_NextFocus IsFocusSelect { get; set; }
@@ -73,6 +89,12 @@ namespace Retail.Component.Base
         }
 
         internal object DataSource { get; private set; }
+
+        /// <summary>The bound object of the row the cursor is on, or null.</summary>
+        internal object FocusedRow
+        {
+            get { return m_Grid.CurrentRow == null ? null : m_Grid.CurrentRow.DataBoundItem; }
+        }
 
         /// <summary>Shows the list's rows in the view's columns.</summary>
         public void DataBinding(object dataSource)
@@ -94,6 +116,8 @@ namespace Retail.Component.Base
 
         internal void RefreshRows()
         {
+            if (!MainView.ShownColumns().SequenceEqual(m_Shown))
+                BuildColumns();
             m_BindingSource.ResetBindings(false);
             ShowFooter();
         }
@@ -103,9 +127,10 @@ namespace Retail.Component.Base
             m_Grid.Columns.Clear();
             m_Footer.Columns.Clear();
             m_Grid.ReadOnly = !MainView.OptionsBehavior.Editable;
-            foreach (BandedGridColumn column in MainView.ShownColumns())
+            m_Shown = MainView.ShownColumns();
+            foreach (BandedGridColumn column in m_Shown)
             {
-                DataGridViewColumn shown = new DataGridViewTextBoxColumn();
+                DataGridViewColumn shown = NewColumn(column.ColumnEdit);
                 shown.Name = column.FieldName;
                 shown.DataPropertyName = column.FieldName;
                 shown.HeaderText = column.Caption;
@@ -117,6 +142,19 @@ namespace Retail.Component.Base
                 m_Grid.Columns.Add(shown);
                 m_Footer.Columns.Add(new DataGridViewTextBoxColumn { Name = column.FieldName, Width = column.Width, DefaultCellStyle = shown.DefaultCellStyle.Clone() });
             }
+        }
+
+        /// <summary>A check box for a check editor, a drop-down of the items for an image combo box, else text.</summary>
+        private static DataGridViewColumn NewColumn(RepositoryItem edit)
+        {
+            if (edit is RepositoryItemCheckEdit)
+                return new DataGridViewCheckBoxColumn();
+            RepositoryItemImageComboBox combo = edit as RepositoryItemImageComboBox;
+            if (combo == null)
+                return new DataGridViewTextBoxColumn();
+            DataGridViewComboBoxColumn column = new DataGridViewComboBoxColumn { DisplayMember = "Description", ValueMember = "Value" };
+            column.DataSource = new List<ImageComboBoxItem>(combo.Items);
+            return column;
         }
 
         private void ShowFooter()
@@ -216,6 +254,18 @@ namespace Retail.Component.Base
         public object TagInfomation2 { get; set; }
 
         #endregion
+
+        public event CellValueChangedEventHandler CellValueChanged;
+
+        internal void OnCellValueChanged(int row, BandedGridColumn column, object value)
+        {
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(row, column, value));
+        }
+
+        public object GetFocusedRow()
+        {
+            return GridControl.FocusedRow;
+        }
 
         /// <summary>Rows of the bound list.</summary>
         public int RowCount

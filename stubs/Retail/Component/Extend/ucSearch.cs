@@ -15,6 +15,7 @@ namespace Retail.Component.Extend
     internal class CodeComboBox : ComboBox
     {
         private string m_Code = string.Empty;
+        private bool m_Filling;
 
         public CodeComboBox()
         {
@@ -23,11 +24,15 @@ namespace Retail.Component.Extend
             SelectedIndexChanged += delegate
             {
                 DataRowView row = SelectedItem as DataRowView;
-                if (row != null)
-                    m_Code = Convert.ToString(row["CODE"]);
+                if (row != null && !m_Filling)
+                    SetCode(Convert.ToString(row["CODE"]));
             };
         }
 
+        /// <summary>Raised when the chosen code changes, by the user or by Code.</summary>
+        public event EventHandler CodeChanged;
+
+        /// <summary>Lists the rows (code, name), after an optional first item with an empty code; keeps the chosen code when it is still there.</summary>
         public void Fill(DataTable rows, string firstItemName)
         {
             DataTable table = new DataTable();
@@ -37,10 +42,11 @@ namespace Retail.Component.Extend
                 table.Rows.Add(string.Empty, firstItemName);
             foreach (DataRow row in rows.Rows)
                 table.Rows.Add(row[0], row[1]);
-            string code = m_Code;
+            m_Filling = true;
             DisplayMember = "NAME";
             DataSource = table;
-            Code = code;
+            m_Filling = false;
+            Code = m_Code;
         }
 
         public string Code
@@ -48,14 +54,27 @@ namespace Retail.Component.Extend
             get { return m_Code; }
             set
             {
-                m_Code = value ?? string.Empty;
                 DataTable table = DataSource as DataTable;
+                int index = -1;
                 for (int i = 0; table != null && i < table.Rows.Count; i++)
                 {
-                    if (Convert.ToString(table.Rows[i]["CODE"]) == m_Code)
-                        SelectedIndex = i;
+                    if (Convert.ToString(table.Rows[i]["CODE"]) == (value ?? string.Empty))
+                        index = i;
                 }
+                m_Filling = true;
+                SelectedIndex = index;
+                SelectedIndex = index;
+                m_Filling = false;
+                SetCode(index < 0 ? string.Empty : value);
             }
+        }
+
+        private void SetCode(string code)
+        {
+            if (code == m_Code)
+                return;
+            m_Code = code;
+            CodeChanged?.Invoke(this, EventArgs.Empty);
         }
     }
 
@@ -73,9 +92,13 @@ namespace Retail.Component.Extend
             m_Label.Dock = DockStyle.Left;
             m_Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             m_Combo.Dock = DockStyle.Fill;
+            m_Combo.CodeChanged += delegate { onChangeEvent?.Invoke(this, EventArgs.Empty); };
             Controls.Add(m_Combo);
             Controls.Add(m_Label);
         }
+
+        /// <summary>Raised when the chosen warehouse changes.</summary>
+        public event EventHandler onChangeEvent;
 
         public string StoreCode
         {
