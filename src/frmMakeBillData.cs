@@ -24,7 +24,7 @@ namespace Addon.BatchScanner
     public partial class frmMakeBillData : UForm
     {
         #region ----- Private Variables -----
-        private bool m_CheckedAll = false;
+        private bool m_CheckedAll = true;
         private ULayoutTable lytBase;
         private UGridControl gridList;
         private UGridView gvList;
@@ -249,7 +249,7 @@ namespace Addon.BatchScanner
             try
             {
                 // F4 writes the current flag to every visible row, then inverts it, so the first
-                // press sets false and the next sets true.
+                // press ticks every row and the next clears them.
                 for (int i = 0; i < gvList.RowCount; i++)
                 {
                     gvList.SetRowCellValue(i, colCheckRow, m_CheckedAll);

@@ -105,6 +105,29 @@ namespace Tests
             return null;
         }
 
+        /// <summary>Runs the action on the first visible form of that type once it is open (e.g. a dialog the test's click opens).</summary>
+        public static void WhenShown<T>(Action<T> action) where T : Form
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                T form = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<T>(Application.OpenForms), f => f.Visible);
+                if (form == null)
+                    return;
+                timer.Stop();
+                timer.Dispose();
+                action(form);
+            };
+            timer.Start();
+        }
+
+        /// <summary>Calls a control's protected On... method, as the control does when the user acts.</summary>
+        public static void Raise(Control control, string method, EventArgs e)
+        {
+            control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
+            Application.DoEvents();
+        }
+
         public static void Click(Control root, string text)
         {
             Button(root, text).PerformClick();

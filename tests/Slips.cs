@@ -43,6 +43,12 @@ namespace Tests
             return form;
         }
 
+        /// <summary>Puts the seed's scans back (stubs/db/seed_scans.sql replaces its own rows).</summary>
+        public static void ReloadScans()
+        {
+            new CDataLayerBase(AccessLayer.Current).GetScalar(System.IO.File.ReadAllText(System.IO.Path.Combine(Driver.Stubs, "db/seed_scans.sql")));
+        }
+
         public static DataTable Query(string sql, params object[] values)
         {
             return new CDataLayerBase(AccessLayer.Current).GetDataTable(sql, values);

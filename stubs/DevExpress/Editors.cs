@@ -17,6 +17,7 @@ namespace DevExpress.XtraEditors.Repository
 
         public string Caption { get; set; }
         public bool AutoWidth { get; set; }
+        public DevExpress.XtraEditors.Controls.StyleIndeterminate NullStyle { get; set; }
         public AppearanceObject Appearance { get; private set; }
         public AppearanceObject AppearanceDisabled { get; private set; }
 

@@ -178,3 +178,35 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
 }
+
+namespace DevExpress.XtraGrid
+{
+    public enum FormatConditionEnum { None, Equal, NotEqual, Greater, Less }
+
+    /// <summary>A row or cell style applied when the column's value meets the condition.</summary>
+    public class StyleFormatCondition
+    {
+        public StyleFormatCondition()
+        {
+            Appearance = new AppearanceObject();
+        }
+
+        public AppearanceObject Appearance { get; private set; }
+        public bool ApplyToRow { get; set; }
+        public GridColumn Column { get; set; }
+        public FormatConditionEnum Condition { get; set; }
+        public object Value1 { get; set; }
+    }
+
+    public class StyleFormatConditionCollection : List<StyleFormatCondition>
+    {
+    }
+}
+
+namespace DevExpress.XtraBars
+{
+    /// <summary>DevExpress's bar manager; the plug-in imports its namespace and uses none of it.</summary>
+    public class BarManager
+    {
+    }
+}

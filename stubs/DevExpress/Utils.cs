@@ -59,6 +59,7 @@ namespace DevExpress.Data
 namespace DevExpress.XtraEditors.Controls
 {
     public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
+    public enum StyleIndeterminate { Unchecked, Inactive, Grayed }
     public enum ButtonPredefines { Glyph, Close, Ellipsis, Combo, OK, Plus, Minus, Delete }
 
     /// <summary>An editor's button; the stand-in editors draw none of them.</summary>

@@ -85,11 +85,79 @@ namespace Retail.DataLayer
 
     public class DLInventoryTrans
     {
-        /// <summary>Saves the header and its lines in one transaction; the host's procedures move the stock.</summary>
+        /// <summary>The store transfers sent to the store that wait for receipt, without their lines.</summary>
+        public List<InventoryTrans> GetWaitList(string afterStoreCode)
+        {
+            CommandParameter command = new CommandParameter("spView_InventoryTrans_WaitList");
+            command.AddParameter("@AfterStore_CODE", afterStoreCode);
+            new CDataLayerBase(AccessLayer.Current).GetDataSetProc(ref command);
+            ConvertUtil c = ConvertUtil.Instance;
+            List<InventoryTrans> result = new List<InventoryTrans>();
+            foreach (DataRow dr in command.DataSet.Tables[0].Rows)
+            {
+                result.Add(new InventoryTrans
+                {
+                    BillNo = c.ToInt32(dr["BillNo"]), Store_CODE = c.ToString(dr["Store_CODE"]), StoreName = c.ToString(dr["StoreName"]),
+                    HDATE = c.ToString(dr["HDATE"]), Warehouse_CODE = c.ToString(dr["Warehouse_CODE"]), Note = c.ToString(dr["Note"]),
+                    AfterStore_CODE = afterStoreCode, BillSection = InventoryTrans.UnitCodeBillSection.InventoryMoveStore.Value,
+                    State = InventoryTrans.UnitCodeMoveStatusValue.Wait.Value, RowState = E_RowState.Selected
+                });
+            }
+            return result;
+        }
+
+        /// <summary>The lines of a slip.</summary>
+        public List<InventoryTransDetail> GetDetailList(int billNo)
+        {
+            CommandParameter command = new CommandParameter("spView_InventoryTransDetail");
+            command.AddParameter("@BillNo", billNo);
+            new CDataLayerBase(AccessLayer.Current).GetDataSetProc(ref command);
+            ConvertUtil c = ConvertUtil.Instance;
+            List<InventoryTransDetail> result = new List<InventoryTransDetail>();
+            foreach (DataRow dr in command.DataSet.Tables[0].Rows)
+            {
+                result.Add(new InventoryTransDetail
+                {
+                    SNO = c.ToString(dr["SNO"]), Store_CODE = c.ToString(dr["Store_CODE"]), HDATE = c.ToString(dr["HDATE"]),
+                    BillSection = c.ToString(dr["BillSection"]), State = c.ToString(dr["State"]), Warehouse_CODE = c.ToString(dr["Warehouse_CODE"]),
+                    AfterStore_CODE = c.ToString(dr["AfterStore_CODE"]), AfterWarehouse_CODE = c.ToString(dr["AfterWarehouse_CODE"]),
+                    Item_CODE = c.ToString(dr["Item_CODE"]), ItemName = c.ToString(dr["ItemName"]), Barcode = c.ToString(dr["Barcode"]),
+                    Standard = c.ToString(dr["Standard"]), UnitName = c.ToString(dr["UnitName"]), DESC1 = c.ToString(dr["DESC1"]),
+                    DESC2 = c.ToString(dr["DESC2"]), DESC3 = c.ToString(dr["DESC3"]), IOType = c.ToString(dr["IOType"]),
+                    SystemInventory = c.ToString(dr["SystemInventory"]), CheckInventory = c.ToString(dr["CheckInventory"]),
+                    ApplyQty = c.ToString(dr["ApplyQty"]), CarryOverInventoryQty = c.ToString(dr["CarryOverInventoryQty"]),
+                    ExpiryAddReceiving = c.ToBoolean(dr["ExpiryAddReceiving"]), RowState = E_RowState.Selected
+                });
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Saves the header and its lines in one transaction; the host's procedures move the stock.
+        /// A slip in Update state is a waiting store transfer being received: its receiving warehouse
+        /// and each line's received quantity (ApplyQty) are saved and the stock arrives there.
+        /// </summary>
         public void SaveData(InventoryTrans trans)
         {
             ConvertUtil c = ConvertUtil.Instance;
             List<CommandParameter> commands = new List<CommandParameter>();
+            if (trans.RowState == E_RowState.Update)
+            {
+                CommandParameter receive = new CommandParameter("sp_InventoryTrans_Receive");
+                receive.AddParameter("@BillNo", trans.BillNo);
+                receive.AddParameter("@AfterWarehouse_CODE", trans.AfterWarehouse_CODE);
+                commands.Add(receive);
+                foreach (InventoryTransDetail p in trans.InventoryTransDetailList)
+                {
+                    CommandParameter line = new CommandParameter("sp_InventoryTransDetail_Receive");
+                    line.AddParameter("@BillNo", trans.BillNo);
+                    line.AddParameter("@SNO", c.ToDecimal(p.SNO));
+                    line.AddParameter("@ApplyQty", c.ToDecimal(p.ApplyQty));
+                    commands.Add(line);
+                }
+                new CDataLayerBase(AccessLayer.Current).ExecProc(ref commands);
+                return;
+            }
             CommandParameter header = new CommandParameter("sp_InventoryTrans_Insert");
             header.AddParameter("@Store_CODE", trans.Store_CODE);
             header.AddParameter("@HDATE", trans.HDATE);

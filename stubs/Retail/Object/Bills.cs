@@ -57,7 +57,12 @@ namespace Retail.Object
         }
 
         public E_RowState RowState { get; set; }
+        /// <summary>The slip's number, given by the database when it is saved.</summary>
+        public int BillNo { get; set; }
+        /// <summary>Ticked in a list to be picked.</summary>
+        public bool CheckRow { get; set; }
         public string Store_CODE { get; set; }
+        public string StoreName { get; set; }
         public string HDATE { get; set; }
         public string BillSection { get; set; }
         public string State { get; set; }

@@ -24,6 +24,8 @@ namespace Retail.Object
 
     public enum E_ItemSearchType { ItemGroup }
 
+    public enum E_LocationSimple { BottomRight }
+
     public enum E_DateBetween { Period, TMonth, EXCEPT_TODAY }
 
     public enum E_CustomerType { NONE, None = NONE, EMPLOYEE, 준회원 }

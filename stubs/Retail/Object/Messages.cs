@@ -38,6 +38,12 @@ namespace Retail.Object
             Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
+        /// <summary>Asks the question of the text code under the caption code; true for Yes.</summary>
+        public static bool QuestionMessage(string textCode, string captionCode)
+        {
+            return Show(LoginLanguage.Instance.GetValue(textCode), LoginLanguage.Instance.GetValue(captionCode), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
+        }
+
         public static void SaveOKMessage()
         {
             Show("저장되었습니다.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);

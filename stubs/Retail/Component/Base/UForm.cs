@@ -16,6 +16,7 @@ namespace Retail.Component.Base
         {
             Appearance = new AppearanceObject();
             LookAndFeel = new UserLookAndFeel();
+            KeyPreview = true;
             // The host's on-screen keyboard button; no keyboard is here, so it stays hidden.
             btnKeyboard = new UButton();
             btnKeyboard.Visible = false;
@@ -24,7 +25,13 @@ namespace Retail.Component.Base
 
         protected UButton btnKeyboard;
 
-        public IAccessLayer IAccessLayer { get; set; }
+        /// <summary>The connection the form works on: the one handed in, else the login's.</summary>
+        public IAccessLayer IAccessLayer
+        {
+            get { return m_IAccessLayer ?? AccessLayer.Current; }
+            set { m_IAccessLayer = value; }
+        }
+        private IAccessLayer m_IAccessLayer;
         public AppearanceObject Appearance { get; private set; }
         public UserLookAndFeel LookAndFeel { get; private set; }
         public bool IsLoadInitiate { get; set; }

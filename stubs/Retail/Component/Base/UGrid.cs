@@ -3,6 +3,7 @@
 // (visible ones, by FieldName, with Caption and Width); rows are the bound list; the footer row
 // shows the grand totals asked for with ShowGrandTotal.
 using System;
+using DevExpress.XtraGrid.Columns;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -59,6 +60,21 @@ namespace Retail.Component.Base
                     m_Grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
             };
             m_Grid.DataError += delegate(object sender, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; };
+            m_Grid.DoubleClick += delegate(object sender, EventArgs e) { MainView.OnDoubleClick(e); };
+            m_Grid.CellFormatting += delegate(object sender, DataGridViewCellFormattingEventArgs e)
+            {
+                if (e.RowIndex < 0)
+                    return;
+                MainView.ApplyFormatConditions(m_Grid.Rows[e.RowIndex].DataBoundItem, e.CellStyle);
+                // Numbers kept as text show in the column's number format too.
+                decimal number;
+                if (e.Value is string && e.CellStyle.Format != string.Empty && decimal.TryParse((string)e.Value, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out number))
+                {
+                    e.Value = number.ToString(e.CellStyle.Format);
+                    e.FormattingApplied = true;
+                }
+            };
+            m_Grid.ColumnHeaderMouseClick += delegate(object sender, DataGridViewCellMouseEventArgs e) { MainView.OnHeaderClick(m_Shown[e.ColumnIndex]); };
             m_Footer.Name = "footer";
             m_Footer.Dock = DockStyle.Bottom;
             m_Footer.Height = 25;
@@ -89,6 +105,32 @@ namespace Retail.Component.Base
         }
 
         internal object DataSource { get; private set; }
+
+        /// <summary>The grid's right-click menu.</summary>
+        internal ContextMenuStrip Menu
+        {
+            get
+            {
+                if (m_Grid.ContextMenuStrip == null)
+                    m_Grid.ContextMenuStrip = new ContextMenuStrip();
+                return m_Grid.ContextMenuStrip;
+            }
+        }
+
+        /// <summary>Puts the cursor on the row of that list index.</summary>
+        internal void FocusRow(int index)
+        {
+            if (index >= 0 && index < m_Grid.Rows.Count && m_Grid.Columns.Count > 0)
+                m_Grid.CurrentCell = m_Grid.Rows[index].Cells[m_Grid.CurrentCell == null ? 0 : m_Grid.CurrentCell.ColumnIndex];
+        }
+
+        /// <summary>Shows the header of the column with a check mark in front of its caption.</summary>
+        internal void SetHeaderCheck(BandedGridColumn column, bool isChecked)
+        {
+            int index = m_Shown.IndexOf(column);
+            if (index >= 0)
+                m_Grid.Columns[index].HeaderText = (isChecked ? "☑ " : "☐ ") + column.Caption;
+        }
 
         /// <summary>The bound object of the row the cursor is on, or null.</summary>
         internal object FocusedRow
@@ -176,6 +218,49 @@ namespace Retail.Component.Base
         public void EndInit() { }
     }
 
+    /// <summary>A check box in a column's header: a click on the header turns it and raises OnCheckChanged.</summary>
+    public class UGridViewCheckHeader
+    {
+        private readonly UGridView m_View;
+        private readonly BandedGridColumn m_Column;
+
+        public UGridViewCheckHeader(UGridView view, BandedGridColumn column)
+        {
+            m_View = view;
+            m_Column = column;
+            AutoCheck = true;
+            view.HeaderClick += delegate(BandedGridColumn clicked)
+            {
+                if (clicked != m_Column)
+                    return;
+                Checked = !Checked;
+                OnCheckChanged?.Invoke(this, EventArgs.Empty);
+            };
+        }
+
+        public event EventHandler OnCheckChanged;
+
+        /// <summary>When set, the header's check also ticks every row; otherwise OnCheckChanged's handler does.</summary>
+        public bool AutoCheck { get; set; }
+
+        public bool Checked
+        {
+            get { return m_Checked; }
+            set
+            {
+                m_Checked = value;
+                if (AutoCheck)
+                {
+                    for (int i = 0; i < m_View.RowCount; i++)
+                        m_View.SetRowCellValue(i, m_Column, value);
+                    m_View.RefreshData();
+                }
+                m_View.GridControl.SetHeaderCheck(m_Column, value);
+            }
+        }
+        private bool m_Checked;
+    }
+
     public class UGridView : BaseView, ISupportInitialize
     {
         public enum E_Increment { None, Inc1, Row, ROW = Row }
@@ -256,6 +341,62 @@ namespace Retail.Component.Base
         #endregion
 
         public event CellValueChangedEventHandler CellValueChanged;
+        public event EventHandler DoubleClick;
+        internal event Action<BandedGridColumn> HeaderClick;
+
+        public StyleFormatConditionCollection FormatConditions { get; private set; } = new StyleFormatConditionCollection();
+
+        internal void OnDoubleClick(EventArgs e)
+        {
+            DoubleClick?.Invoke(this, e);
+        }
+
+        internal void OnHeaderClick(BandedGridColumn column)
+        {
+            HeaderClick?.Invoke(column);
+        }
+
+        /// <summary>Applies the styles of the conditions the row's values meet.</summary>
+        internal void ApplyFormatConditions(object row, DataGridViewCellStyle style)
+        {
+            foreach (StyleFormatCondition condition in FormatConditions)
+            {
+                PropertyDescriptor property = row == null || condition.Column == null ? null : TypeDescriptor.GetProperties(row)[condition.Column.FieldName];
+                if (property == null)
+                    continue;
+                bool equal = Convert.ToString(property.GetValue(row)) == Convert.ToString(condition.Value1);
+                if (condition.Condition == FormatConditionEnum.Equal ? equal : condition.Condition == FormatConditionEnum.NotEqual && !equal)
+                {
+                    if (condition.Appearance.Options.UseForeColor)
+                        style.ForeColor = style.SelectionForeColor = condition.Appearance.ForeColor;
+                    if (condition.Appearance.Options.UseFont && condition.Appearance.Font != null)
+                        style.Font = condition.Appearance.Font;
+                }
+            }
+        }
+
+        /// <summary>Adds an item to the grid's right-click menu.</summary>
+        public ToolStripMenuItem AddUserDefineMenu(string text, Image image)
+        {
+            ToolStripMenuItem item = new ToolStripMenuItem(text, image);
+            GridControl.Menu.Items.Add(item);
+            return item;
+        }
+
+        /// <summary>Sets the field of the row at that index.</summary>
+        public void SetRowCellValue(int rowHandle, BandedGridColumn column, object value)
+        {
+            object row = ((IList)GridControl.DataSource)[rowHandle];
+            TypeDescriptor.GetProperties(row)[column.FieldName].SetValue(row, value);
+        }
+
+        /// <summary>Puts the cursor on the row of the object.</summary>
+        public void ReLoadData(object row)
+        {
+            IList list = GridControl.DataSource as IList;
+            if (list != null)
+                GridControl.FocusRow(list.IndexOf(row));
+        }
 
         internal void OnCellValueChanged(int row, BandedGridColumn column, object value)
         {

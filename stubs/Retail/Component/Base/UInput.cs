@@ -15,26 +15,28 @@ using Retail.Util;
 
 namespace Retail.Component.Base
 {
+    /// <summary>A text drawn in its box; a box lower than the font still shows the text.</summary>
     public class ULabel : UControl
     {
-        private readonly Label m_Label = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleLeft };
+        private ContentAlignment m_TextAlign = ContentAlignment.MiddleLeft;
+        private BorderStyles m_BorderStyle;
 
         public ULabel(IContainer container)
         {
             container.Add(this);
-            Controls.Add(m_Label);
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
         }
 
         public override string Text
         {
-            get { return m_Label.Text; }
-            set { m_Label.Text = value; }
+            get { return base.Text; }
+            set { base.Text = value; Invalidate(); }
         }
 
         public ContentAlignment TextAlign
         {
-            get { return m_Label.TextAlign; }
-            set { m_Label.TextAlign = value; }
+            get { return m_TextAlign; }
+            set { m_TextAlign = value; Invalidate(); }
         }
 
         public LabelAutoSizeMode AutoSizeMode { get; set; }
@@ -42,13 +44,23 @@ namespace Retail.Component.Base
         public new BorderStyles BorderStyle
         {
             get { return m_BorderStyle; }
-            set
-            {
-                m_BorderStyle = value;
-                m_Label.BorderStyle = value == BorderStyles.NoBorder || value == BorderStyles.Default ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
-            }
+            set { m_BorderStyle = value; Invalidate(); }
         }
-        private BorderStyles m_BorderStyle;
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            string align = m_TextAlign.ToString();
+            using (StringFormat format = new StringFormat(StringFormatFlags.NoWrap | StringFormatFlags.NoClip))
+            using (Brush brush = new SolidBrush(Appearance.Options.UseForeColor ? Appearance.ForeColor : ForeColor))
+            {
+                format.Alignment = align.EndsWith("Right") ? StringAlignment.Far : align.EndsWith("Center") ? StringAlignment.Center : StringAlignment.Near;
+                format.LineAlignment = align.StartsWith("Top") ? StringAlignment.Near : align.StartsWith("Bottom") ? StringAlignment.Far : StringAlignment.Center;
+                e.Graphics.DrawString(Text, Font, brush, ClientRectangle, format);
+            }
+            if (m_BorderStyle != BorderStyles.NoBorder && m_BorderStyle != BorderStyles.Default)
+                ControlPaint.DrawBorder(e.Graphics, ClientRectangle, SystemColors.ControlDark, ButtonBorderStyle.Solid);
+        }
     }
 
     public class UMonthCalender : UControl
@@ -248,6 +260,59 @@ namespace Retail.Component.Base
         public bool EnterMoveNextControl { get; set; }
         public bool IsNoUseFocusBorder { get; set; }
         public bool IsUseSpinButton { get; set; }
+
+        #endregion
+    }
+
+    public class UTextBox : UControl
+    {
+        public enum E_KeyboardShow { None, Portable }
+
+        private readonly TextBox m_TextBox = new TextBox { Dock = DockStyle.Fill };
+
+        public UTextBox(IContainer container)
+        {
+            container.Add(this);
+            Properties = new RepositoryItemButtonEdit();
+            Controls.Add(m_TextBox);
+        }
+
+        public RepositoryItemButtonEdit Properties { get; private set; }
+
+        public override string Text
+        {
+            get { return m_TextBox.Text; }
+            set { m_TextBox.Text = value; }
+        }
+
+        public bool ReadOnly
+        {
+            get { return m_TextBox.ReadOnly; }
+            set { m_TextBox.ReadOnly = value; }
+        }
+
+        public int MaxLength
+        {
+            get { return m_TextBox.MaxLength; }
+            set { m_TextBox.MaxLength = value; }
+        }
+
+        public char PasswordChar
+        {
+            get { return m_TextBox.PasswordChar; }
+            set { m_TextBox.PasswordChar = value; }
+        }
+
+        #region Designer settings
+
+        public E_KeyboardShow KeyboardShow { get; set; }
+        public E_LocationSimple KeyboardLocation { get; set; }
+        public HorzAlignment TextAlign { get; set; }
+        public bool ArrowKeyFocusNoUse { get; set; }
+        public bool DateTimeMask { get; set; }
+        public bool EnterMoveNextControl { get; set; }
+        public bool IsNoUseFocusBorder { get; set; }
+        public bool NoUseFocusSet { get; set; }
 
         #endregion
     }

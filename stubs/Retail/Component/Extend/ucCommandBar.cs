@@ -24,7 +24,7 @@ namespace Retail.Component.Extend
             NewButton = AddButton(delegate { });
             SearchButton = AddButton(delegate { });
             PrintButton = AddButton(delegate { });
-            DeleteButton = AddButton(delegate { });
+            DeleteButton = AddButton(delegate { onDeleteEvent?.Invoke(this, EventArgs.Empty); });
             SaveButton = AddButton(delegate { onSaveEvent?.Invoke(this, EventArgs.Empty); });
             RefreshButton = AddButton(delegate { onRefreshEvent?.Invoke(this, EventArgs.Empty); });
             UserButton4 = AddButton(delegate { });
@@ -36,6 +36,7 @@ namespace Retail.Component.Extend
 
         public event EventHandler onRefreshEvent;
         public event EventHandler onSaveEvent;
+        public event EventHandler onDeleteEvent;
         public event EventHandler onbtnUser3Event;
 
         private UButton NewButton;
