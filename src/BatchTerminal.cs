@@ -100,6 +100,10 @@ namespace Addon.BatchScanner
         public string StoreInRateBracket { get; set; }
         public decimal MSRP { get; set; }
         public decimal CurrencyAmt { get; set; }
+        public decimal Rate { get; set; }
+        public decimal Amount { get; set; }
+        public decimal Tax { get; set; }
+        public decimal TotalAmount { get; set; }
         public decimal SystemInventory { get; set; }
         public decimal ApplyQty { get; set; }
 

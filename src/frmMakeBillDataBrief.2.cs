@@ -240,6 +240,9 @@ namespace Addon.BatchScanner
                     case "T": //Xác nhận nhập kho từ bên khác
                         gridList1.DataBinding(m_BatchTerminalExtendList);
                         break;
+                    case "T1":
+                        gridList2.DataBinding(m_BatchTerminalExtendList);
+                        break;
 
                     case "S": //Kiểm tồn thực tế
                         {
@@ -495,6 +498,81 @@ namespace Addon.BatchScanner
             catch { throw; }
         }
         #endregion
+        #endregion
+
+        #region Tính tiền, thuế
+        /// <summary>
+        /// The purchase lines are kept in the default currency: its exchange rate, from the
+        /// currency list ("CA", the one marked Field1 "Y", rate in Field3). A missing or zero rate
+        /// counts as 1.
+        /// </summary>
+        private decimal GetCurrencyRate()
+        {
+            try
+            {
+                BASD basd = VarObject.g_BasInfo.GetBASDList("CA").Find(p => p.Field1 == "Y");
+                decimal rate = basd == null ? decimal.Zero : ConvertUtil.Instance.ToDecimal(basd.Field3);
+                return rate == decimal.Zero ? decimal.One : rate;
+            }
+            catch { throw; }
+        }
+
+        /// <summary>
+        /// Amount is quantity x price; with no tax bracket the row's own Rate gives the tax,
+        /// otherwise the bracket at the store's tax location does, as frmReceivingRegisterAddon
+        /// computes its lines.
+        /// </summary>
+        private void CalAmountTax(BatchTerminalExtend batchterminalextend)
+        {
+            try
+            {
+                decimal amt = decimal.Zero;
+                decimal tax = decimal.Zero;
+                string taxsaleshcode = ConvertUtil.Instance.ToString(batchterminalextend.StoreInRateBracket).Trim();
+                if (taxsaleshcode == string.Empty)
+                {
+                    StoreTax.Instance.GetTax(batchterminalextend.Quantity, batchterminalextend.Price, batchterminalextend.Rate, ref amt, ref tax);
+                }
+                else
+                {
+                    Store store = VarObject.g_StoreInfo.m_StoreList.Find(p => p.Store_CODE == ucCommandBarExt1.StoreCode);
+                    StoreTax.Instance.GetTax(batchterminalextend.Quantity, batchterminalextend.Price, taxsaleshcode, store.TaxLocation_CODE, ref amt, ref tax, "0");
+                }
+                batchterminalextend.Amount = amt;
+                batchterminalextend.Tax = tax;
+                batchterminalextend.TotalAmount = amt + tax;
+                gvList.RefreshData();
+            }
+            catch { throw; }
+        }
+
+        /// <summary>
+        /// The currency amount follows the price: price / rate, to two decimals.
+        /// </summary>
+        private void ChangePrice(BatchTerminalExtend batchterminalextend)
+        {
+            try
+            {
+                batchterminalextend.CurrencyAmt = ConvertUtil.Instance.ToDecimal(ConvertUtil.Instance.RoundAmount(
+                    batchterminalextend.Price / GetCurrencyRate(), 2, LoginSystem.Instance.RountType1));
+                gvList.RefreshData();
+            }
+            catch { throw; }
+        }
+
+        /// <summary>
+        /// The price follows the currency amount: amount x rate, then amount and tax again.
+        /// </summary>
+        private void ChangeCurrency(BatchTerminalExtend batchterminalextend)
+        {
+            try
+            {
+                batchterminalextend.Price = ConvertUtil.Instance.ToDecimal(ConvertUtil.Instance.RoundAmount(
+                    batchterminalextend.CurrencyAmt * GetCurrencyRate(), LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1));
+                CalAmountTax(batchterminalextend);
+            }
+            catch { throw; }
+        }
         #endregion
     }
 }

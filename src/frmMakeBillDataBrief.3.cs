@@ -343,5 +343,367 @@ namespace Addon.BatchScanner
 				throw;
 			}
 		}
+		/// <summary>
+		/// The ticked rows merged by item code (and, for a purchase, by vendor): quantities are
+		/// summed onto a copy of the first row, so the rows bound to the grid stay as they are.
+		/// </summary>
+		private List<BatchTerminalExtend> GetSaveList()
+		{
+			try
+			{
+				bool byVendor = ConvertUtil.Instance.ToString(this.cboBussinessType.Value) == "I";
+				List<BatchTerminalExtend> list = new List<BatchTerminalExtend>();
+				foreach (BatchTerminalExtend current in this.m_BatchTerminalExtendList)
+				{
+					if (!current.CheckRow)
+					{
+						continue;
+					}
+					BatchTerminalExtend same = list.Find(p => p.Item_CODE == current.Item_CODE && (!byVendor || p.Vendor_CODE == current.Vendor_CODE));
+					if (same == null)
+					{
+						list.Add((BatchTerminalExtend)ObjectUtil.Instance.CopyObject(current));
+					}
+					else
+					{
+						same.Quantity += current.Quantity;
+					}
+				}
+				return list;
+			}
+			catch
+			{
+				throw;
+			}
+		}
+		/// <summary>
+		/// Saves the slip of the current business type from the ticked rows, shows the save
+		/// message, then deletes the used scans. A failed save throws before the delete, so the
+		/// scans stay.
+		/// </summary>
+		private void SaveData()
+		{
+			try
+			{
+				this.SaveValidate();
+				List<BatchTerminalExtend> list = this.GetSaveList();
+				switch (ConvertUtil.Instance.ToString(this.cboBussinessType.Value))
+				{
+				case "I":
+					this.SavePurchaseBill(list);
+					break;
+				case "T":
+					this.SaveInventoryMoveOut(list);
+					break;
+				case "T1":
+					this.SaveInventoryMoveIn(list);
+					break;
+				case "S":
+					this.SaveInventoryAdjust(list);
+					break;
+				case "P":
+					this.SaveChangePrice(list);
+					break;
+				default:
+					throw new JalvaNiaException(string.Empty);
+				}
+				UMessageBox.SaveOKMessage();
+				this.DeleteData(false);
+			}
+			catch
+			{
+				throw;
+			}
+		}
+		/// <summary>
+		/// One purchase bill per vendor, closed, with the amounts of its lines, as
+		/// frmReceivingRegisterAddon saves one; all bills in one transaction.
+		/// </summary>
+		private void SavePurchaseBill(List<BatchTerminalExtend> list)
+		{
+			try
+			{
+				decimal rate = this.GetCurrencyRate();
+				BASD currency = VarObject.g_BasInfo.GetBASDList("CA").Find(p => p.Field1 == "Y");
+				List<CommandParameter> commandcollection = new List<CommandParameter>();
+				List<string> vendors = new List<string>();
+				list.ForEach(p => { if (!vendors.Contains(p.Vendor_CODE)) vendors.Add(p.Vendor_CODE); });
+				foreach (string vendor in vendors)
+				{
+					PurchaseBill purchaseBill = new PurchaseBill();
+					purchaseBill.Store_CODE = this.ucCommandBarExt1.StoreCode;
+					purchaseBill.HDATE = this.dtcPurchaseBill.ConvertBillDate();
+					purchaseBill.Warehouse_CODE = this.ucQuickFindWarehouse1.WarehouseCode;
+					purchaseBill.Customer_CODE = vendor;
+					purchaseBill.Status = PurchaseBill.UnitCodeStatus.CLOSE.Value;
+					purchaseBill.CurrencyUnit = currency == null ? string.Empty : currency.BAS_CODE;
+					purchaseBill.ApplyCurrencyRate = rate.ToString();
+					purchaseBill.Note = this.rtbMemo.Text.Trim();
+					purchaseBill.RowState = E_RowState.Insert;
+					decimal amount = decimal.Zero;
+					decimal tax = decimal.Zero;
+					int ino = 0;
+					foreach (BatchTerminalExtend p in list.FindAll(p1 => p1.Vendor_CODE == vendor))
+					{
+						// The merged quantity needs its amount and tax again.
+						this.CalAmountTax(p);
+						amount += p.Amount;
+						tax += p.Tax;
+						purchaseBill.PurchaseBillDetailList.Add(new PurchaseBillDetail
+						{
+							Store_CODE = purchaseBill.Store_CODE,
+							HDATE = purchaseBill.HDATE,
+							INO = (++ino).ToString(),
+							Warehouse_CODE = purchaseBill.Warehouse_CODE,
+							Status = purchaseBill.Status,
+							Item_CODE = p.Item_CODE,
+							ItemName = p.ItemName,
+							Barcode = p.Barcode,
+							Standard = p.Standard,
+							UnitName = p.UnitName,
+							DESC1 = p.DESC1,
+							DESC2 = p.DESC2,
+							DESC3 = p.DESC3,
+							InQty = p.Quantity.ToString(),
+							Price = p.Price.ToString(),
+							CurrencyAmt = p.CurrencyAmt.ToString(),
+							TaxSalesH_CODE = p.StoreInRateBracket,
+							Rate = p.Rate.ToString(),
+							Amount = p.Amount.ToString(),
+							Tax = p.Tax.ToString(),
+							TotalAmount = p.TotalAmount.ToString(),
+							RowState = E_RowState.Insert
+						});
+					}
+					purchaseBill.Amount = ConvertUtil.Instance.RoundAmount(amount, LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
+					purchaseBill.Tax = ConvertUtil.Instance.RoundAmount(tax, LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
+					purchaseBill.TotalAmount = ConvertUtil.Instance.RoundAmount(amount + tax, LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
+					purchaseBill.CurrencyAmt = ConvertUtil.Instance.RoundAmount((amount + tax) / rate, 2, LoginSystem.Instance.RountType1);
+					purchaseBill.ShipCost = "0";
+					commandcollection.AddRange(new DLPurchaseBill().SaveDataParam(purchaseBill));
+				}
+				new CDataLayerBase(this.IAccessLayer).ExecProc(ref commandcollection);
+			}
+			catch
+			{
+				throw;
+			}
+		}
+		/// <summary>
+		/// A transfer out, as frmInventoryMoveDetailOutAddon saves one: to another store it waits
+		/// for receipt with the quantity kept as CheckInventory; between warehouses it is completed
+		/// with the quantity as ApplyQty. Lines with no quantity are left out.
+		/// </summary>
+		private void SaveInventoryMoveOut(List<BatchTerminalExtend> list)
+		{
+			try
+			{
+				InventoryTrans inventoryTrans = new InventoryTrans();
+				inventoryTrans.Store_CODE = this.ucCommandBarExt1.StoreCode;
+				inventoryTrans.HDATE = this.dtcPurchaseBill.ConvertBillDate();
+				inventoryTrans.BillSection = this.optStore.Checked ? InventoryTrans.UnitCodeBillSection.InventoryMoveStore.Value : InventoryTrans.UnitCodeBillSection.InventoryMoveWarehouse.Value;
+				inventoryTrans.State = this.optStore.Checked ? InventoryTrans.UnitCodeMoveStatusValue.Wait.Value : InventoryTrans.UnitCodeMoveStatusValue.Completed.Value;
+				inventoryTrans.Warehouse_CODE = this.ucWarehouse.WarehouseCode;
+				inventoryTrans.AfterStore_CODE = this.ucAfterStore.CustomerCode;
+				inventoryTrans.AfterWarehouse_CODE = this.ucAfterWarehouse.WarehouseCode;
+				inventoryTrans.Note = this.rtbMemo1.Text.Trim();
+				inventoryTrans.RowState = E_RowState.Insert;
+				int sno = 0;
+				foreach (BatchTerminalExtend p in list)
+				{
+					if (p.Quantity == decimal.Zero)
+					{
+						continue;
+					}
+					InventoryTransDetail detail = this.NewInventoryTransDetail(inventoryTrans, p, ++sno);
+					detail.AfterStore_CODE = inventoryTrans.AfterStore_CODE;
+					detail.AfterWarehouse_CODE = inventoryTrans.AfterWarehouse_CODE;
+					detail.SystemInventory = "0";
+					detail.CheckInventory = this.optStore.Checked ? p.Quantity.ToString() : "0";
+					detail.ApplyQty = this.optWareHouse.Checked ? p.Quantity.ToString() : "0";
+					inventoryTrans.InventoryTransDetailList.Add(detail);
+				}
+				new DLInventoryTrans().SaveData(inventoryTrans);
+			}
+			catch
+			{
+				throw;
+			}
+		}
+		/// <summary>
+		/// A transfer in: the waiting transfers sent to this store are picked with
+		/// frmTransferInListAddon, then received into ucWarehouse with the ticked rows' quantities
+		/// by item code (0 for an item not scanned), as frmInventoryMoveDetailInAddon receives them.
+		/// Cancelling the picker saves nothing.
+		/// </summary>
+		private void SaveInventoryMoveIn(List<BatchTerminalExtend> list)
+		{
+			try
+			{
+				List<InventoryTrans> inventoryTransList;
+				using (frmTransferInListAddon frmTransferInList = new frmTransferInListAddon(this.ucCommandBarExt1.StoreCode))
+				{
+					if (frmTransferInList.ShowDialog(this) != DialogResult.OK)
+					{
+						throw new JalvaNiaException(string.Empty);
+					}
+					inventoryTransList = frmTransferInList.InventoryTransList;
+				}
+				foreach (InventoryTrans inventoryTrans in inventoryTransList)
+				{
+					inventoryTrans.State = InventoryTrans.UnitCodeMoveStatusValue.Completed.Value;
+					inventoryTrans.AfterWarehouse_CODE = this.ucWarehouse.WarehouseCode;
+					inventoryTrans.RowState = E_RowState.Update;
+					foreach (InventoryTransDetail detail in inventoryTrans.InventoryTransDetailList)
+					{
+						BatchTerminalExtend scan = list.Find(p => p.Item_CODE == detail.Item_CODE);
+						detail.State = inventoryTrans.State;
+						detail.AfterWarehouse_CODE = inventoryTrans.AfterWarehouse_CODE;
+						detail.ApplyQty = scan == null ? "0" : scan.Quantity.ToString();
+						detail.RowState = E_RowState.Update;
+					}
+					new DLInventoryTrans().SaveData(inventoryTrans);
+				}
+			}
+			catch
+			{
+				throw;
+			}
+		}
+		/// <summary>
+		/// A stock adjustment, as frmInventoryAdjustRegsterAddon saves one: counted less system
+		/// stock with the chosen reason; lines whose difference is 0 are left out.
+		/// </summary>
+		private void SaveInventoryAdjust(List<BatchTerminalExtend> list)
+		{
+			try
+			{
+				InventoryTrans inventoryTrans = new InventoryTrans();
+				inventoryTrans.Store_CODE = this.ucCommandBarExt1.StoreCode;
+				inventoryTrans.HDATE = this.dtcPurchaseBill.ConvertBillDate();
+				inventoryTrans.BillSection = InventoryTrans.UnitCodeBillSection.InventoryAdjustment.Value;
+				inventoryTrans.State = InventoryTrans.UnitCodeMoveStatusValue.Completed.Value;
+				inventoryTrans.Warehouse_CODE = this.ucQuickFindWarehouse1.WarehouseCode;
+				inventoryTrans.ReasonCode = ConvertUtil.Instance.ToString(this.cboReason.EditValue);
+				inventoryTrans.Note = this.rtbMemo.Text.Trim();
+				inventoryTrans.RowState = E_RowState.Insert;
+				int sno = 0;
+				foreach (BatchTerminalExtend p in list)
+				{
+					// The merged count against the system stock.
+					p.ApplyQty = p.Quantity - p.SystemInventory;
+					if (p.ApplyQty == decimal.Zero)
+					{
+						continue;
+					}
+					InventoryTransDetail detail = this.NewInventoryTransDetail(inventoryTrans, p, ++sno);
+					detail.SystemInventory = p.SystemInventory.ToString();
+					detail.CarryOverInventoryQty = p.SystemInventory.ToString();
+					detail.CheckInventory = p.Quantity.ToString();
+					detail.ApplyQty = p.ApplyQty.ToString();
+					inventoryTrans.InventoryTransDetailList.Add(detail);
+				}
+				new DLInventoryTrans().SaveData(inventoryTrans);
+			}
+			catch
+			{
+				throw;
+			}
+		}
+		private InventoryTransDetail NewInventoryTransDetail(InventoryTrans inventoryTrans, BatchTerminalExtend p, int sno)
+		{
+			try
+			{
+				return new InventoryTransDetail
+				{
+					Store_CODE = inventoryTrans.Store_CODE,
+					HDATE = inventoryTrans.HDATE,
+					SNO = sno.ToString(),
+					BillSection = inventoryTrans.BillSection,
+					State = inventoryTrans.State,
+					Warehouse_CODE = inventoryTrans.Warehouse_CODE,
+					Item_CODE = p.Item_CODE,
+					ItemName = p.ItemName,
+					Barcode = p.Barcode,
+					Standard = p.Standard,
+					UnitName = p.UnitName,
+					DESC1 = p.DESC1,
+					DESC2 = p.DESC2,
+					DESC3 = p.DESC3,
+					IOType = "O",
+					RowState = E_RowState.Insert
+				};
+			}
+			catch
+			{
+				throw;
+			}
+		}
+		/// <summary>
+		/// The chosen price (optOutPrice or optInPrice) set to the scanned price, as
+		/// frmChangePriceAddon does; a row whose price is 0 or less stays as it is.
+		/// </summary>
+		private void SaveChangePrice(List<BatchTerminalExtend> list)
+		{
+			try
+			{
+				DLItem dlItem = new DLItem();
+				List<CommandParameter> commandcollection = new List<CommandParameter>();
+				foreach (BatchTerminalExtend p in list)
+				{
+					if (p.Price <= decimal.Zero)
+					{
+						continue;
+					}
+					commandcollection.Add(dlItem.SaveStorePriceParam(this.ucCommandBarExt1.StoreCode, p.Item_CODE,
+						this.optInPrice.Checked ? p.Price : p.StoreInPrice,
+						this.optOutPrice.Checked ? p.Price : p.StoreOutPrice));
+				}
+				new CDataLayerBase(this.IAccessLayer).ExecProc(ref commandcollection);
+			}
+			catch
+			{
+				throw;
+			}
+		}
+		/// <summary>
+		/// The vendors' contract prices, tax brackets and rates for the ticked purchase rows, as
+		/// frmReceivingRegisterAddon.SetCustomerPrice takes them; then the amounts again.
+		/// </summary>
+		private void SetCustomerPrice()
+		{
+			try
+			{
+				List<BatchTerminalExtend> list = this.m_BatchTerminalExtendList.FindAll(p => p.CheckRow);
+				List<string> vendors = new List<string>();
+				list.ForEach(p => { if (!vendors.Contains(p.Vendor_CODE)) vendors.Add(p.Vendor_CODE); });
+				DLCustomerPrice dlCustomerPrice = new DLCustomerPrice();
+				foreach (string vendor in vendors)
+				{
+					string itemCodeParam = string.Empty;
+					list.FindAll(p => p.Vendor_CODE == vendor).ForEach(p => itemCodeParam += string.Format("{0},", p.Item_CODE));
+					CommandParameter commandParameter = dlCustomerPrice.spView_CustomerPrice_ItemCodeParam(this.ucCommandBarExt1.StoreCode, vendor, itemCodeParam);
+					new CDataLayerBase(this.IAccessLayer).GetDataSetProc(ref commandParameter);
+					foreach (CustomerPrice customerPrice in dlCustomerPrice.FillData(commandParameter))
+					{
+						foreach (BatchTerminalExtend p in list.FindAll(p1 => p1.Vendor_CODE == vendor && p1.Item_CODE == customerPrice.Item_CODE))
+						{
+							p.Price = ConvertUtil.Instance.ToDecimal(customerPrice.Price);
+							p.StoreInRateBracket = customerPrice.RateBracket;
+							p.Rate = ConvertUtil.Instance.ToDecimal(customerPrice.Rate);
+						}
+					}
+				}
+				foreach (BatchTerminalExtend p in list)
+				{
+					this.ChangePrice(p);
+					this.CalAmountTax(p);
+				}
+			}
+			catch
+			{
+				throw;
+			}
+		}
 	}
 }

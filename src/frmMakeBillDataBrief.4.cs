@@ -233,6 +233,97 @@ namespace Addon.BatchScanner
         }
         #endregion
 
+        #region 命令栏
+        private void ucCommandBarExt1_onbtnUser1Event(object sender, EventArgs e)
+        {
+            try
+            {
+                // 계약단가적용
+                this.SetCustomerPrice();
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
+        }
+
+        private void ucCommandBarExt1_onRefreshEvent(object sender, EventArgs e)
+        {
+            try
+            {
+                this.RefreshData(ConvertUtil.Instance.ToString(this.ucCommandBarExt1.StoreCode), ConvertUtil.Instance.ToString(this.cboBussinessType.Value), ConvertUtil.Instance.ToString(this.ucCustomerSearch1.CustomerCode));
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
+        }
+
+        private void ucCommandBarExt1_onDeleteEvent(object sender, EventArgs e)
+        {
+            try
+            {
+                this.DeleteData(true);
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
+        }
+
+        private void ucCommandBarExt1_onSaveEvent(object sender, EventArgs e)
+        {
+            try
+            {
+                this.SaveData();
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
+        }
+
+        private void ucCommandBarExt1_OnStoreChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                // The lookups follow the new store, and rows of the old store are cleared.
+                this.ucCustomerSearch1.StoreCode = this.ucCommandBarExt1.StoreCode;
+                this.ucQuickFindWarehouse1.StoreCode = this.ucCommandBarExt1.StoreCode;
+                this.ClearData();
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
+        }
+
+        private void ucAfterStore_OnTextValueChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                // The receiving-warehouse lookup follows the receiving-store search.
+                this.ucAfterWarehouse.StoreCode = this.ucAfterStore.StoreCode;
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
+        }
+
+        private void cboBussinessType_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                this.ClearData();
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
+        }
+        #endregion
+
         #region 删选条件
         private void ucQuickFindWarehouse1_onChangeEvent(object sender, EventArgs e)
         {

@@ -183,6 +183,8 @@ namespace Addon.BatchScanner
 			this.ucQuickFindWarehouse3 = new Retail.Component.Extend.ucQuickFindWarehouse();
 			this.uLayoutTable6 = new Retail.Component.Base.ULayoutTable(this.components);
 			this.uLayoutTable7 = new Retail.Component.Base.ULayoutTable(this.components);
+			this.uLayoutTable8 = new Retail.Component.Base.ULayoutTable(this.components);
+			this.uLayoutTable9 = new Retail.Component.Base.ULayoutTable(this.components);
 			this.ucCustomerSearch2 = new Retail.Component.Extend.ucCustomerSearch();
 			this.ucCustomerSearch3 = new Retail.Component.Extend.ucCustomerSearch();
 			((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit2)).BeginInit();

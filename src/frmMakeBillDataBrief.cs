@@ -40,7 +40,7 @@ namespace Addon.BatchScanner
         public string m_EmployeeName { get; set; }
         #endregion
         // 全局变量
-        private Boolean m_CheckedAll = false;
+        private Boolean m_CheckedAll = true;
 
         /// <summary>
         /// A single shared extend object and its list are created with the form. Neither is ever
@@ -231,6 +231,10 @@ namespace Addon.BatchScanner
         private Retail.Component.Base.ULabel uLabel8;
         private Retail.Component.Extend.ucCustomerSearch ucStore;
         private Retail.Component.Base.ULayoutTable uLayoutTable11;
+        private Retail.Component.Base.ULayoutTable TempUgroupBoxGUID_caa0cd65_cfae_4e99_b162_d61ac2f72480;
+        private Retail.Component.Base.ULayoutTable TempUgroupBoxGUID_53df94fa_4afd_4df4_bfa4_f3dd45beae41;
+        private Retail.Component.Base.ULayoutTable TempUgroupBoxGUID_466fa0f5_18e8_40fb_b0ce_a0374d8101e5;
+        private Retail.Component.Base.ULayoutTable TempUgroupBoxGUID_be5213a7_1274_4b6a_adc0_df811237c5a2;
         #endregion ======界面控件======
         
         #region ======构造函数======
@@ -552,6 +556,56 @@ namespace Addon.BatchScanner
                 throw;
             }
         }
+        #endregion
+
+        #region ======窗口事件======
+
+        protected override void OnLoad(EventArgs e)
+        {
+            try
+            {
+                base.OnLoad(e);
+                if (!this.DesignMode)
+                {
+                    Control_Init();
+                }
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
+        }
+
+        protected override void OnShown(EventArgs e)
+        {
+            try
+            {
+                base.OnShown(e);
+                ucDateBetween1.Focus();
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            try
+            {
+                base.OnKeyDown(e);
+                // F4키 입력시 일괄적용
+                if (e.KeyCode == Keys.F4)
+                {
+                    SelectAll();
+                }
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
+        }
+
         #endregion
     }
 }

@@ -16,6 +16,7 @@ namespace Tests
     public static class Driver
     {
         private static readonly BlockingCollection<Action> s_Queue = new BlockingCollection<Action>();
+        private static Exception s_DialogError;
 
         static Driver()
         {
@@ -36,7 +37,7 @@ namespace Tests
             Exception error = null;
             using (ManualResetEventSlim done = new ManualResetEventSlim())
             {
-                s_Queue.Add(() => { try { body(); } catch (Exception ex) { error = ex; } finally { done.Set(); } });
+                s_Queue.Add(() => { try { body(); } catch (Exception ex) { error = ex; } finally { error = s_DialogError ?? error; s_DialogError = null; done.Set(); } });
                 done.Wait();
             }
             if (error != null)
@@ -116,7 +117,12 @@ namespace Tests
                     return;
                 timer.Stop();
                 timer.Dispose();
-                action(form);
+                // What the action throws is kept for Ui to rethrow, not thrown through the dialog's
+                // message loop; a dialog it leaves open (its save refused) is closed, so the test
+                // fails instead of waiting.
+                try { action(form); }
+                catch (Exception ex) { s_DialogError = s_DialogError ?? ex; }
+                finally { if (!form.IsDisposed && form.Visible && form.DialogResult == DialogResult.None) form.Close(); }
             };
             timer.Start();
         }
@@ -126,6 +132,14 @@ namespace Tests
         {
             control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
             Application.DoEvents();
+        }
+
+        /// <summary>Sets the two dates of a date range control as the user picks them.</summary>
+        public static void SetDates(Control dateBetween, DateTime start, DateTime end)
+        {
+            DateTimePicker[] pickers = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.OrderBy(System.Linq.Enumerable.OfType<DateTimePicker>(dateBetween.Controls[0].Controls), p => p.Left));
+            pickers[0].Value = start;
+            pickers[1].Value = end;
         }
 
         public static void Click(Control root, string text)

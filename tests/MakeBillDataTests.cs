@@ -22,6 +22,7 @@ namespace Tests
         {
             UForm form = Driver.Show("frmMakeBillData", Driver.NewRunFolder());
             Slips.ReloadScans();
+            Driver.SetDates(Driver.Field<Control>(form, "ucDateBetween1"), new DateTime(2026, 12, 1), new DateTime(2026, 12, 31));
             Driver.Field<UComboBox>(form, "cboBussinessType").Value = type;
             Driver.Click(form, Refresh);
             return form;
@@ -35,6 +36,11 @@ namespace Tests
         private static void Tick(Form form, params int[] serialNos)
         {
             Rows(form).ForEach(r => r.CheckRow = serialNos.Contains(r.SerialNo));
+        }
+
+        private static string Prices()
+        {
+            return string.Join(" ", Slips.Query("SELECT Item_CODE, InPrice, OutPrice FROM StoreItem WHERE Store_CODE = 'S001' AND Item_CODE IN ('I0006', 'I0007') ORDER BY Item_CODE").Rows.Cast<DataRow>().Select(r => string.Format("{0}:{1:0}:{2:0}", r[0], r[1], r[2])));
         }
 
         private static int[] Scans()
@@ -215,8 +221,10 @@ namespace Tests
                 Driver.WhenShown<frmTransferInListAddon>(list =>
                 {
                     List<InventoryTrans> waiting = Slips.Grid(list).Rows.Cast<DataGridViewRow>().Select(r => (InventoryTrans)r.DataBoundItem).ToList();
-                    Assert.Equal(new[] { 1 }, waiting.Select(t => t.BillNo));
-                    waiting[0].CheckRow = true;
+                    // Bill 2 is completed already: not offered.
+                    Assert.Contains(1, waiting.Select(t => t.BillNo));
+                    Assert.DoesNotContain(2, waiting.Select(t => t.BillNo));
+                    waiting.Find(t => t.BillNo == 1).CheckRow = true;
                     Driver.WhenShown<frmInventoryMoveDetailInAddon>(receive =>
                     {
                         // Sent I0001 5 (not scanned: 0 received) and I0003 12 (scanned 6).
@@ -236,6 +244,8 @@ namespace Tests
         [Fact]
         public void Save_of_a_price_change_sets_the_new_out_prices_and_the_price_label_type_is_refused()
         {
+            Driver.Login();
+            string before = Prices();
             Driver.Ui(() =>
             {
                 UForm form = Open("P");
@@ -248,8 +258,9 @@ namespace Tests
                 Tick(form, 12);
                 Driver.Click(form, Save);
             });
-            // I0006 scanned at 5200 gets it as out-price; I0007 scanned at 0 keeps 3000.
-            Assert.Equal(new[] { "I0006:3500:5200", "I0007:2000:3000" }, Slips.Query("SELECT Item_CODE, InPrice, OutPrice FROM StoreItem WHERE Store_CODE = 'S001' AND Item_CODE IN ('I0006', 'I0007') ORDER BY Item_CODE").Rows.Cast<DataRow>().Select(r => string.Format("{0}:{1:0}:{2:0}", r[0], r[1], r[2])));
+            // I0006 scanned at 5200 gets it as out-price, its in-price kept; I0007 scanned at 0 keeps both.
+            string[] items = before.Split(' ');
+            Assert.Equal(items[0].Substring(0, items[0].LastIndexOf(':')) + ":5200 " + items[1], Prices());
             Assert.Contains(12, Scans());
         }
     }

@@ -146,9 +146,7 @@ namespace Tests
             Driver.Ui(() =>
             {
                 UForm form = Driver.Show("frmMasterSend", settings);
-                DateTimePicker[] range = new[] { 0, 1 }.Select(i => Driver.Find<DateTimePicker>(Driver.Field<Control>(form, "ucDateBetween1"), p => i == 0 ? p.Left < 100 : p.Left >= 100)).ToArray();
-                range[0].Value = new DateTime(2026, 12, 1);
-                range[1].Value = new DateTime(2026, 12, 31);
+                Driver.SetDates(Driver.Field<Control>(form, "ucDateBetween1"), new DateTime(2026, 12, 1), new DateTime(2026, 12, 31));
                 Driver.Click(form, Refresh);
                 Assert.Equal(10, Driver.Field<UGridView>(form, "gvList").RowCount);
 

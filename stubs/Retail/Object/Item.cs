@@ -1,4 +1,5 @@
-// Stand-in for the host ERP's item value object (Retail.Object): an item as the store carries it.
+// Stand-in for the host ERP's item and customer value objects (Retail.Object): an item as the store
+// carries it, and a customer (vendor or employee).
 namespace Retail.Object
 {
     public class Item
@@ -18,5 +19,11 @@ namespace Retail.Object
         public decimal OutPrice { get; set; }
         public string OutRateBracket { get; set; }
         public decimal MSRP { get; set; }
+    }
+
+    public class Customer
+    {
+        public string Customer_CODE { get; set; }
+        public string Name { get; set; }
     }
 }

@@ -44,6 +44,11 @@ namespace Retail.Object
             return Show(LoginLanguage.Instance.GetValue(textCode), LoginLanguage.Instance.GetValue(captionCode), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
         }
 
+        public static DialogResult Shows(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, bool isTopMost)
+        {
+            return Show(text, caption, buttons, icon);
+        }
+
         public static void SaveOKMessage()
         {
             Show("저장되었습니다.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);

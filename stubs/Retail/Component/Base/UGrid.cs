@@ -112,7 +112,12 @@ namespace Retail.Component.Base
             get
             {
                 if (m_Grid.ContextMenuStrip == null)
+                {
                     m_Grid.ContextMenuStrip = new ContextMenuStrip();
+                    // Under Mono a drop-down takes the active form as its owner when its window is
+                    // made: made now, while the grid's own form is the active one.
+                    m_Grid.ContextMenuStrip.CreateControl();
+                }
                 return m_Grid.ContextMenuStrip;
             }
         }
@@ -301,6 +306,7 @@ namespace Retail.Component.Base
 
         public string Name { get; set; }
         public string GridViewName { get; set; }
+        public GroupFooterShowMode GroupFooterShowMode { get; set; }
         public string LanguageCode { get; set; }
         public Color CurrentColor { get; set; }
         public Rectangle CustomizationFormBounds { get; set; }
@@ -406,6 +412,14 @@ namespace Retail.Component.Base
         public object GetFocusedRow()
         {
             return GridControl.FocusedRow;
+        }
+
+        /// <summary>The field of the focused row, or null.</summary>
+        public object GetFocusedRowCellValue(string fieldName)
+        {
+            object row = GetFocusedRow();
+            PropertyDescriptor property = row == null ? null : TypeDescriptor.GetProperties(row)[fieldName];
+            return property == null ? null : property.GetValue(row);
         }
 
         /// <summary>Rows of the bound list.</summary>

@@ -317,6 +317,73 @@ namespace Retail.Component.Base
         #endregion
     }
 
+    /// <summary>Tab pages of which the selected one fills the control; the page headers are not drawn.</summary>
+    public class UTabControl : UControl, ISupportInitialize
+    {
+        public UTabControl(IContainer container)
+        {
+            container.Add(this);
+            TabPages = new XtraTabPageCollection(this);
+            AppearancePage = new PageAppearances();
+        }
+
+        public class XtraTabPageCollection : List<DevExpress.XtraTab.XtraTabPage>
+        {
+            private readonly UTabControl m_Owner;
+
+            public XtraTabPageCollection(UTabControl owner)
+            {
+                m_Owner = owner;
+            }
+
+            public new void AddRange(IEnumerable<DevExpress.XtraTab.XtraTabPage> pages)
+            {
+                foreach (DevExpress.XtraTab.XtraTabPage page in pages)
+                {
+                    Add(page);
+                    page.Dock = DockStyle.Fill;
+                    page.Visible = Count == 1;
+                    m_Owner.Controls.Add(page);
+                }
+            }
+        }
+
+        public class PageAppearances
+        {
+            public AppearanceObject HeaderActive { get; } = new AppearanceObject();
+        }
+
+        public XtraTabPageCollection TabPages { get; private set; }
+        public PageAppearances AppearancePage { get; private set; }
+
+        public int SelectedTabPageIndex
+        {
+            get { return TabPages.FindIndex(p => p.Visible); }
+            set
+            {
+                for (int i = 0; i < TabPages.Count; i++)
+                    TabPages[i].Visible = i == value;
+            }
+        }
+
+        public DevExpress.XtraTab.XtraTabPage SelectedTabPage
+        {
+            get { int i = SelectedTabPageIndex; return i < 0 ? null : TabPages[i]; }
+            set { SelectedTabPageIndex = TabPages.IndexOf(value); }
+        }
+
+        #region Designer settings
+
+        public DefaultBoolean HeaderAutoFill { get; set; }
+        public DefaultBoolean ShowTabHeader { get; set; }
+        public bool IsHideTabButton { get; set; }
+
+        #endregion
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
     public class UPanel : Panel
     {
         public UPanel(IContainer container)

@@ -30,13 +30,14 @@ namespace Retail.Component.Extend
             UserButton4 = AddButton(delegate { });
             UserButton3 = AddButton(delegate { onbtnUser3Event?.Invoke(this, EventArgs.Empty); });
             UserButton2 = AddButton(delegate { });
-            UserButton1 = AddButton(delegate { });
+            UserButton1 = AddButton(delegate { onbtnUser1Event?.Invoke(this, EventArgs.Empty); });
             Controls.Add(m_Buttons);
         }
 
         public event EventHandler onRefreshEvent;
         public event EventHandler onSaveEvent;
         public event EventHandler onDeleteEvent;
+        public event EventHandler onbtnUser1Event;
         public event EventHandler onbtnUser3Event;
 
         private UButton NewButton;
@@ -45,7 +46,7 @@ namespace Retail.Component.Extend
         private UButton DeleteButton;
         private UButton SaveButton;
         private UButton RefreshButton;
-        private UButton UserButton1;
+        public UButton UserButton1 { get; private set; }
         private UButton UserButton2;
         private UButton UserButton3;
         private UButton UserButton4;
