@@ -101,3 +101,20 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemButtonEdit VistaTimeProperties { get; private set; }
     }
 }
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemMarqueeProgressBar : RepositoryItem, ISupportInitialize
+    {
+        public RepositoryItemMarqueeProgressBar()
+        {
+            Appearance = new AppearanceObject();
+        }
+
+        public AppearanceObject Appearance { get; private set; }
+        public bool ShowTitle { get; set; }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}

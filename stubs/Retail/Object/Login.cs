@@ -72,7 +72,7 @@ namespace Retail.Object
             LoginSystem.Instance.AmountPointCount = int.Parse(s["AmountPointCount"]);
             LoginSystem.Instance.QuantityPointCount = int.Parse(s["QuantityPointCount"]);
             LoginSystem.Instance.RountType1 = (E_RoundType)Enum.Parse(typeof(E_RoundType), s["RoundType"]);
-            LoginSystem.Instance.AppPath = Path.GetFullPath(s["AppPath"]);
+            LoginSystem.Instance.AppPath = s["AppPath"];
             LoginSystem.Instance.ConfigFile = Path.GetFullPath(s["ConfigFile"]);
             LoginEmployee.Instance.Employee_CODE = s["Employee_CODE"];
             LoginEmployee.Instance.UseLanguageField = s["LanguageField"];

@@ -49,9 +49,37 @@ namespace Retail.Object
             return Show(text, caption, buttons, icon);
         }
 
+        /// <summary>Shows the text of a code under the caption of a code.</summary>
+        public static void InformationMessage(string textCode, string captionCode)
+        {
+            Show(LoginLanguage.Instance.GetValue(textCode), LoginLanguage.Instance.GetValue(captionCode), MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
         public static void SaveOKMessage()
         {
             Show("저장되었습니다.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+    }
+
+    /// <summary>A small window that says to wait while a long task runs; Close takes it away.</summary>
+    public static class UWaitMessageBoxThread
+    {
+        private static Form s_Form;
+
+        public static void Show(string text, bool isCancel, bool isTopMost)
+        {
+            Close(false);
+            s_Form = new Form { Text = string.Empty, Width = 300, Height = 80, FormBorderStyle = FormBorderStyle.FixedToolWindow, StartPosition = FormStartPosition.CenterScreen, ShowInTaskbar = false, TopMost = isTopMost };
+            s_Form.Controls.Add(new Label { Text = text, Dock = DockStyle.Fill, TextAlign = System.Drawing.ContentAlignment.MiddleCenter });
+            s_Form.Show();
+            Application.DoEvents();
+        }
+
+        public static void Close(bool isWait)
+        {
+            if (s_Form != null)
+                s_Form.Dispose();
+            s_Form = null;
         }
     }
 }

@@ -105,6 +105,39 @@ namespace Retail.Util
             File.WriteAllLines(fileName, lines.ToArray(), new UTF8Encoding(false));
         }
 
+        /// <summary>The first sheet of an .xls file: its first row names the columns, the others are the rows.</summary>
+        public DataTable ImportExcel(string fileName)
+        {
+            NPOI.SS.UserModel.ISheet sheet;
+            using (FileStream stream = File.OpenRead(fileName))
+                sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(stream).GetSheetAt(0);
+            DataTable table = new DataTable();
+            NPOI.SS.UserModel.IRow header = sheet.GetRow(sheet.FirstRowNum);
+            if (header == null)
+                return table;
+            for (int c = 0; c < header.LastCellNum; c++)
+            {
+                string name = header.GetCell(c) == null ? string.Empty : header.GetCell(c).ToString();
+                table.Columns.Add(table.Columns.Contains(name) || name == string.Empty ? name + "_" + c : name, typeof(object));
+            }
+            for (int r = sheet.FirstRowNum + 1; r <= sheet.LastRowNum; r++)
+            {
+                NPOI.SS.UserModel.IRow row = sheet.GetRow(r);
+                if (row == null)
+                    continue;
+                DataRow dr = table.NewRow();
+                for (int c = 0; c < table.Columns.Count; c++)
+                {
+                    NPOI.SS.UserModel.ICell cell = row.GetCell(c);
+                    if (cell == null)
+                        continue;
+                    dr[c] = cell.CellType == NPOI.SS.UserModel.CellType.Numeric ? (object)cell.NumericCellValue : cell.ToString();
+                }
+                table.Rows.Add(dr);
+            }
+            return table;
+        }
+
         private static List<string> ReadLines(string fileName)
         {
             return File.Exists(fileName) ? new List<string>(File.ReadAllLines(fileName, Encoding.UTF8)) : new List<string>();
@@ -160,7 +193,23 @@ namespace Retail.Util
 
     public class DateUtil
     {
+        public static readonly DateUtil Instance = new DateUtil();
+
         public enum DateTimeFormat { Date, ShortDate, YearMonthDay, YYYY_MM_DD, YYYYMMDD, IsDayTimeSecondSplitString }
+
+        /// <summary>The date as text: YYYYMMDD "yyyyMMdd", YYYY_MM_DD "yyyy-MM-dd", IsDayTimeSecondSplitString "yyyyMMdd_HHmmss".</summary>
+        public string GetFormatString(DateTime date, DateTimeFormat format, bool isSplit)
+        {
+            switch (format)
+            {
+                case DateTimeFormat.YYYYMMDD:
+                    return date.ToString("yyyyMMdd");
+                case DateTimeFormat.IsDayTimeSecondSplitString:
+                    return date.ToString("yyyyMMdd_HHmmss");
+                default:
+                    return date.ToString("yyyy-MM-dd");
+            }
+        }
     }
 
     public class SystemUtil

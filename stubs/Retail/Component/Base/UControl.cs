@@ -81,6 +81,27 @@ namespace Retail.Component.Base
             Appearance = new AppearanceObject();
         }
 
+        public UButton(System.ComponentModel.IContainer container) : this()
+        {
+            container.Add(this);
+        }
+
         public AppearanceObject Appearance { get; private set; }
+
+        #region Designer settings
+
+        public bool AllowFocus { get; set; }
+        public bool IsInitiate { get; set; }
+        public string LanguageCode { get; set; }
+        public Size MinSize { get; set; }
+        public Image ImageDefault { get; set; }
+        public Image ImageDisable { get; set; }
+        public Image ImageMouseDown { get; set; }
+        public Image ImageMouseOver { get; set; }
+        public List<object> TagExtend { get; set; }
+        public object TagInfomation1 { get; set; }
+        public object TagInfomation2 { get; set; }
+
+        #endregion
     }
 }

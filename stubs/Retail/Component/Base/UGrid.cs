@@ -381,6 +381,43 @@ namespace Retail.Component.Base
             }
         }
 
+        /// <summary>Asks for a file name and writes the grid there as .xls.</summary>
+        public void ExportExcel()
+        {
+            using (SaveFileDialog dialog = new SaveFileDialog { Filter = "Excel File (*.xls)|*.xls", FileName = (GridViewName ?? Name) + ".xls" })
+            {
+                if (dialog.ShowDialog() == DialogResult.OK)
+                    ExportExcel(dialog.FileName);
+            }
+        }
+
+        /// <summary>Writes the grid's shown columns in their order as an .xls sheet: the captions, then the rows; numbers as numbers.</summary>
+        public void ExportExcel(string fileName)
+        {
+            NPOI.HSSF.UserModel.HSSFWorkbook book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sheet = book.CreateSheet(GridViewName ?? "Sheet1");
+            List<BandedGridColumn> columns = ShownColumns();
+            NPOI.SS.UserModel.IRow header = sheet.CreateRow(0);
+            for (int c = 0; c < columns.Count; c++)
+                header.CreateCell(c).SetCellValue(columns[c].Caption);
+            IList list = GridControl.DataSource as IList ?? new object[0];
+            for (int r = 0; r < list.Count; r++)
+            {
+                NPOI.SS.UserModel.IRow row = sheet.CreateRow(r + 1);
+                for (int c = 0; c < columns.Count; c++)
+                {
+                    PropertyDescriptor property = TypeDescriptor.GetProperties(list[r])[columns[c].FieldName];
+                    object value = property == null ? null : property.GetValue(list[r]);
+                    if (value is decimal || value is int || value is double || value is long)
+                        row.CreateCell(c).SetCellValue(Convert.ToDouble(value));
+                    else
+                        row.CreateCell(c).SetCellValue(Convert.ToString(value));
+                }
+            }
+            using (System.IO.FileStream stream = System.IO.File.Create(fileName))
+                book.Write(stream);
+        }
+
         /// <summary>Adds an item to the grid's right-click menu.</summary>
         public ToolStripMenuItem AddUserDefineMenu(string text, Image image)
         {

@@ -39,7 +39,7 @@ namespace Retail.Component.Base
             set { m_TextAlign = value; Invalidate(); }
         }
 
-        public LabelAutoSizeMode AutoSizeMode { get; set; }
+        public new LabelAutoSizeMode AutoSizeMode { get; set; }
 
         public new BorderStyles BorderStyle
         {
@@ -382,6 +382,30 @@ namespace Retail.Component.Base
 
         public void BeginInit() { }
         public void EndInit() { }
+    }
+
+    /// <summary>A moving progress bar with a text on it (the count of a receive).</summary>
+    public class UMarqueeProgressBar : UControl
+    {
+        private readonly ProgressBar m_Bar = new ProgressBar { Dock = DockStyle.Fill, Style = ProgressBarStyle.Marquee };
+        private readonly Label m_Text = new Label { Dock = DockStyle.Left, AutoSize = true, TextAlign = ContentAlignment.MiddleLeft };
+
+        public UMarqueeProgressBar(IContainer container)
+        {
+            container.Add(this);
+            Properties = new RepositoryItemMarqueeProgressBar();
+            Controls.Add(m_Bar);
+            Controls.Add(m_Text);
+        }
+
+        public RepositoryItemMarqueeProgressBar Properties { get; private set; }
+        public object EditValue { get; set; }
+
+        public override string Text
+        {
+            get { return m_Text.Text; }
+            set { m_Text.Text = value; }
+        }
     }
 
     public class UPanel : Panel

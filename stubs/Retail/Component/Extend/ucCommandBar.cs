@@ -22,14 +22,14 @@ namespace Retail.Component.Extend
             m_Buttons.FlowDirection = FlowDirection.RightToLeft;
             // Right to left: the last button added stands leftmost.
             NewButton = AddButton(delegate { });
-            SearchButton = AddButton(delegate { });
+            SearchButton = AddButton(delegate { onSearchEvent?.Invoke(this, EventArgs.Empty); });
             PrintButton = AddButton(delegate { });
             DeleteButton = AddButton(delegate { onDeleteEvent?.Invoke(this, EventArgs.Empty); });
             SaveButton = AddButton(delegate { onSaveEvent?.Invoke(this, EventArgs.Empty); });
             RefreshButton = AddButton(delegate { onRefreshEvent?.Invoke(this, EventArgs.Empty); });
             UserButton4 = AddButton(delegate { });
             UserButton3 = AddButton(delegate { onbtnUser3Event?.Invoke(this, EventArgs.Empty); });
-            UserButton2 = AddButton(delegate { });
+            UserButton2 = AddButton(delegate { onbtnUser2Event?.Invoke(this, EventArgs.Empty); });
             UserButton1 = AddButton(delegate { onbtnUser1Event?.Invoke(this, EventArgs.Empty); });
             Controls.Add(m_Buttons);
         }
@@ -37,7 +37,9 @@ namespace Retail.Component.Extend
         public event EventHandler onRefreshEvent;
         public event EventHandler onSaveEvent;
         public event EventHandler onDeleteEvent;
+        public event EventHandler onSearchEvent;
         public event EventHandler onbtnUser1Event;
+        public event EventHandler onbtnUser2Event;
         public event EventHandler onbtnUser3Event;
 
         private UButton NewButton;
