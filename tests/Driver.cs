@@ -127,6 +127,23 @@ namespace Tests
             timer.Start();
         }
 
+        /// <summary>Answers the next file dialog (Mono's open or save dialog) with the path, as the user types it.</summary>
+        public static void ChooseFile(string path)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                Form dialog = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<Form>(Application.OpenForms), f => f.Visible && f.GetType().Name == "DialogForm");
+                if (dialog == null)
+                    return;
+                timer.Stop();
+                timer.Dispose();
+                Find<ComboBox>(dialog, c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                (Button(dialog, "Open") ?? Button(dialog, "Save")).PerformClick();
+            };
+            timer.Start();
+        }
+
         /// <summary>Calls a control's protected On... method, as the control does when the user acts.</summary>
         public static void Raise(Control control, string method, EventArgs e)
         {

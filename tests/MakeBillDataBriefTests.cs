@@ -95,6 +95,7 @@ namespace Tests
         {
             DLBatchTerminal dl = new DLBatchTerminal();
             Driver.Login();
+            int last = Receive.LastScan();
             CommandParameter insert = dl.sp_BatchTerminal_Insert(new BatchTerminal { Store_CODE = "S001", INO = 9, BussinessType = "I", Vendor_CODE = "V999", Barcode = "8801000000036", ItemName = "", Quantity = 3, Price = 600, ProcessString = "", Reg_Employee = "E001" });
             new CDataLayerBase(AccessLayer.Current).ExecProc(ref insert);
             Driver.Ui(() =>
@@ -115,8 +116,7 @@ namespace Tests
                 Assert.Equal(new[] { "V002", "대한유통" }, new[] { Rows(form, "I")[row].Vendor_CODE, Rows(form, "I")[row].Vendor_Name });
                 Assert.Equal(new[] { "6944" }, UMessageBox.Shown);
             });
-            CommandParameter delete = dl.sp_BatchTerminal_DeleteParam(string.Join(",", Scans().Where(s => s > 12)) + ",");
-            new CDataLayerBase(AccessLayer.Current).ExecProc(ref delete);
+            Receive.Remove(last);
         }
 
         [Fact]
