@@ -137,6 +137,38 @@ namespace Tests
         }
 
         [Fact]
+        public void With_A0178_at_0_save_opens_the_bill_making_screen_on_the_same_store_type_and_employee()
+        {
+            Driver.Login();
+            int last = Receive.LastScan();
+            Slips.Query("UPDATE BASD SET Field3 = '0' WHERE BAS_CODE = 'A0178'");
+            try
+            {
+                Driver.Ui(() =>
+                {
+                    Form form = OpenAndReceive("/tmp/bs-dt930-e", Three);
+                    string opened = null;
+                    Driver.WhenShown<frmMakeBillDataBrief>(brief =>
+                    {
+                        // It opens on the batch just saved: its rows are the three scans.
+                        DataGridView grid = Driver.Find<DataGridView>(Driver.Field<Control>(brief, "gridList"), g => g.Name != "footer");
+                        opened = string.Join(":", Driver.Field<ucCommandBarExt>(brief, "ucCommandBarExt1").StoreCode, Driver.Field<UComboBox>(brief, "cboBussinessType").Value,
+                            Driver.Field<ucCustomerSearch>(brief, "ucCustomerSearch1").CustomerCode, grid.Rows.Count);
+                        brief.Close();
+                    });
+                    Driver.Click(form, Save);
+                    Assert.Equal("S001:I:E001:3", opened);
+                    Assert.True(form.IsDisposed || !form.Visible);
+                });
+            }
+            finally
+            {
+                Slips.Query("UPDATE BASD SET Field3 = '1' WHERE BAS_CODE = 'A0178'");
+                Receive.Remove(last);
+            }
+        }
+
+        [Fact]
         public void The_port_settings_are_kept_for_the_next_opening()
         {
             string settings = Driver.NewRunFolder();

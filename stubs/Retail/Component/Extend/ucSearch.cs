@@ -243,7 +243,7 @@ namespace Retail.Component.Extend
             DateBetween = E_DateBetween.Period;
         }
 
-        /// <summary>The first day: today for Period, the month's first day for TMonth, yesterday when today is left out.</summary>
+        /// <summary>The range it starts with: the month so far for TMonth, today for the others.</summary>
         public E_DateBetween DateBetween
         {
             get { return m_DateBetween; }
@@ -251,8 +251,8 @@ namespace Retail.Component.Extend
             {
                 m_DateBetween = value;
                 DateTime today = DateTime.Today;
-                m_Start.Value = value == E_DateBetween.TMonth ? new DateTime(today.Year, today.Month, 1) : value == E_DateBetween.EXCEPT_TODAY ? today.AddDays(-1) : today;
-                m_End.Value = value == E_DateBetween.EXCEPT_TODAY ? today.AddDays(-1) : today;
+                m_Start.Value = value == E_DateBetween.TMonth ? new DateTime(today.Year, today.Month, 1) : today;
+                m_End.Value = today;
             }
         }
 
