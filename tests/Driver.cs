@@ -109,10 +109,12 @@ namespace Tests
         /// <summary>Runs the action on the first visible form of that type once it is open (e.g. a dialog the test's click opens).</summary>
         public static void WhenShown<T>(Action<T> action) where T : Form
         {
+            // Only a form that opens after this call: forms of earlier tests may still be open.
+            Form[] before = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.OfType<Form>(Application.OpenForms));
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += delegate
             {
-                T form = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<T>(Application.OpenForms), f => f.Visible);
+                T form = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<T>(Application.OpenForms), f => f.Visible && Array.IndexOf(before, f) < 0);
                 if (form == null)
                     return;
                 timer.Stop();
