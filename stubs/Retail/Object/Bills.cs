@@ -77,7 +77,6 @@ namespace Retail.Object
     public class Store
     {
         public string Store_CODE { get; set; }
-        public string StoreName { get; set; }
         public string TaxLocation_CODE { get; set; }
     }
 
@@ -93,9 +92,8 @@ namespace Retail.Object
     {
         public string BAS_TYPE { get; set; }
         public string BAS_CODE { get; set; }
-        public string BAS_NAME { get; set; }
+        /// <summary>"Y" marks the default currency.</summary>
         public string Field1 { get; set; }
-        public string Field2 { get; set; }
         public string Field3 { get; set; }
     }
 

@@ -18,11 +18,11 @@ namespace Retail.Object
         {
             CDataLayerBase db = new CDataLayerBase(accessLayer);
             g_StoreInfo.m_StoreList.Clear();
-            foreach (DataRow dr in db.GetDataTable("SELECT Store_CODE, StoreName, TaxLocation_CODE FROM Store ORDER BY Store_CODE").Rows)
-                g_StoreInfo.m_StoreList.Add(new Store { Store_CODE = (string)dr[0], StoreName = (string)dr[1], TaxLocation_CODE = ConvertUtil.Instance.ToString(dr[2]) });
+            foreach (DataRow dr in db.GetDataTable("SELECT Store_CODE, TaxLocation_CODE FROM Store ORDER BY Store_CODE").Rows)
+                g_StoreInfo.m_StoreList.Add(new Store { Store_CODE = (string)dr[0], TaxLocation_CODE = ConvertUtil.Instance.ToString(dr[1]) });
             g_BasInfo.m_BASDList.Clear();
-            foreach (DataRow dr in db.GetDataTable("SELECT BAS_TYPE, BAS_CODE, BAS_NAME, Field1, Field2, Field3 FROM BASD ORDER BY BAS_TYPE, BAS_CODE").Rows)
-                g_BasInfo.m_BASDList.Add(new BASD { BAS_TYPE = (string)dr[0], BAS_CODE = (string)dr[1], BAS_NAME = ConvertUtil.Instance.ToString(dr[2]), Field1 = ConvertUtil.Instance.ToString(dr[3]), Field2 = ConvertUtil.Instance.ToString(dr[4]), Field3 = ConvertUtil.Instance.ToString(dr[5]) });
+            foreach (DataRow dr in db.GetDataTable("SELECT BAS_TYPE, BAS_CODE, Field1, Field3 FROM BASD ORDER BY BAS_TYPE, BAS_CODE").Rows)
+                g_BasInfo.m_BASDList.Add(new BASD { BAS_TYPE = (string)dr[0], BAS_CODE = (string)dr[1], Field1 = ConvertUtil.Instance.ToString(dr[2]), Field3 = ConvertUtil.Instance.ToString(dr[3]) });
             StoreTax.Instance.Load(db);
         }
     }
