@@ -3,7 +3,6 @@
 // (visible ones, by FieldName, with Caption and Width); rows are the bound list; the footer row
 // shows the grand totals asked for with ShowGrandTotal.
 using System;
-using DevExpress.XtraGrid.Columns;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -15,6 +14,7 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
