@@ -510,9 +510,18 @@ namespace Addon.BatchScanner
         {
             try
             {
-                BASD basd = VarObject.g_BasInfo.GetBASDList("CA").Find(p => p.Field1 == "Y");
+                BASD basd = GetDefaultCurrency();
                 decimal rate = basd == null ? decimal.Zero : ConvertUtil.Instance.ToDecimal(basd.Field3);
                 return rate == decimal.Zero ? decimal.One : rate;
+            }
+            catch { throw; }
+        }
+
+        private BASD GetDefaultCurrency()
+        {
+            try
+            {
+                return VarObject.g_BasInfo.GetBASDList("CA").Find(p => p.Field1 == "Y");
             }
             catch { throw; }
         }

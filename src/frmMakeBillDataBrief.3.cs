@@ -377,6 +377,22 @@ namespace Addon.BatchScanner
 			}
 		}
 		/// <summary>
+		/// The rows' vendors, each once, in the order they first appear.
+		/// </summary>
+		private List<string> GetVendors(List<BatchTerminalExtend> list)
+		{
+			try
+			{
+				List<string> vendors = new List<string>();
+				list.ForEach(p => { if (!vendors.Contains(p.Vendor_CODE)) vendors.Add(p.Vendor_CODE); });
+				return vendors;
+			}
+			catch
+			{
+				throw;
+			}
+		}
+		/// <summary>
 		/// Saves the slip of the current business type from the ticked rows, shows the save
 		/// message, then deletes the used scans. A failed save throws before the delete, so the
 		/// scans stay.
@@ -424,11 +440,9 @@ namespace Addon.BatchScanner
 			try
 			{
 				decimal rate = this.GetCurrencyRate();
-				BASD currency = VarObject.g_BasInfo.GetBASDList("CA").Find(p => p.Field1 == "Y");
+				BASD currency = this.GetDefaultCurrency();
 				List<CommandParameter> commandcollection = new List<CommandParameter>();
-				List<string> vendors = new List<string>();
-				list.ForEach(p => { if (!vendors.Contains(p.Vendor_CODE)) vendors.Add(p.Vendor_CODE); });
-				foreach (string vendor in vendors)
+				foreach (string vendor in this.GetVendors(list))
 				{
 					PurchaseBill purchaseBill = new PurchaseBill();
 					purchaseBill.Store_CODE = this.ucCommandBarExt1.StoreCode;
@@ -675,10 +689,8 @@ namespace Addon.BatchScanner
 			try
 			{
 				List<BatchTerminalExtend> list = this.m_BatchTerminalExtendList.FindAll(p => p.CheckRow);
-				List<string> vendors = new List<string>();
-				list.ForEach(p => { if (!vendors.Contains(p.Vendor_CODE)) vendors.Add(p.Vendor_CODE); });
 				DLCustomerPrice dlCustomerPrice = new DLCustomerPrice();
-				foreach (string vendor in vendors)
+				foreach (string vendor in this.GetVendors(list))
 				{
 					string itemCodeParam = string.Empty;
 					list.FindAll(p => p.Vendor_CODE == vendor).ForEach(p => itemCodeParam += string.Format("{0},", p.Item_CODE));

@@ -77,19 +77,12 @@ namespace Retail.Object
             tax = ConvertUtil.Instance.ToDecimal(ConvertUtil.Instance.RoundAmount(amount * rate / 100M, LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1));
         }
 
-        /// <summary>As above with the rate of the tax bracket at the tax location; taxIncluded "1" takes the tax out of the amount.</summary>
+        /// <summary>As above with the rate of the tax bracket at the tax location (the plug-in passes taxIncluded "0": tax on top).</summary>
         public void GetTax(decimal qty, decimal price, string taxSalesHCode, string taxLocationCode, ref decimal amount, ref decimal tax, string taxIncluded)
         {
             decimal rate;
             m_Rates.TryGetValue(taxSalesHCode + "/" + taxLocationCode, out rate);
-            if (taxIncluded != "1")
-            {
-                GetTax(qty, price, rate, ref amount, ref tax);
-                return;
-            }
-            decimal gross = qty * price;
-            tax = ConvertUtil.Instance.ToDecimal(ConvertUtil.Instance.RoundAmount(gross * rate / (100M + rate), LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1));
-            amount = gross - tax;
+            GetTax(qty, price, rate, ref amount, ref tax);
         }
     }
 }

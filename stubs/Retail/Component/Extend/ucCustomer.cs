@@ -170,15 +170,19 @@ namespace Retail.Component.Extend
         /// <summary>Chooses the default currency (Field1 "Y" in the host's currency list) with its rate.</summary>
         public void Default()
         {
-            BASD home = VarObject.g_BasInfo.GetBASDList("CA").Find(p => p.Field1 == "Y");
-            CurrencyCode = home == null ? string.Empty : home.BAS_CODE;
+            CurrencyCode = HomeCurrencyCode();
             Quietly(SetRate);
         }
 
         public bool IsDefault()
         {
+            return HomeCurrencyCode() == CurrencyCode;
+        }
+
+        private static string HomeCurrencyCode()
+        {
             BASD home = VarObject.g_BasInfo.GetBASDList("CA").Find(p => p.Field1 == "Y");
-            return home != null && home.BAS_CODE == CurrencyCode;
+            return home == null ? string.Empty : home.BAS_CODE;
         }
 
         private void SetRate()
