@@ -20,7 +20,12 @@ namespace Tests
 
         static Driver()
         {
-            Thread ui = new Thread(() => { foreach (Action a in s_Queue.GetConsumingEnumerable()) a(); });
+            Thread ui = new Thread(() =>
+            {
+                // What a window's message handling throws (e.g. in its painting) fails the test too.
+                Application.ThreadException += (sender, e) => s_DialogError = s_DialogError ?? e.Exception;
+                foreach (Action a in s_Queue.GetConsumingEnumerable()) a();
+            });
             ui.IsBackground = true;
             ui.SetApartmentState(ApartmentState.STA);
             ui.Start();

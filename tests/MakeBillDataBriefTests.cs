@@ -83,6 +83,11 @@ namespace Tests
                 // Scan 2: I0002, 5 at 640, bracket 1 (10 %).
                 BatchTerminalExtend row = Rows(form, "I")[1];
                 Assert.Equal(new[] { 3200M, 320M, 3520M }, new[] { row.Amount, row.Tax, row.TotalAmount });
+                // A price typed and a tax group picked in the grid: 5 at 600, 특소세 15 %.
+                Slips.Type(Grid(form, "I"), 1, "Price", "600");
+                Assert.Equal(new[] { 3000M, 300M, 3300M }, new[] { row.Amount, row.Tax, row.TotalAmount });
+                Slips.Pick(Grid(form, "I"), 1, "StoreInRateBracket", "특소세");
+                Assert.Equal(new object[] { "4", 3000M, 450M, 3450M }, new object[] { row.StoreInRateBracket, row.Amount, row.Tax, row.TotalAmount });
                 Tick(form, "I", "I0001", "I0002");
                 Driver.Click(form, "계약단가적용");
                 Assert.Equal(new[] { 630M, 3150M, 315M }, new[] { row.Price, row.Amount, row.Tax });

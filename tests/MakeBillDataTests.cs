@@ -139,8 +139,12 @@ namespace Tests
                 UMessageBox.Answer = DialogResult.No;
                 Driver.Click(form, Delete);
                 Assert.Contains(9, Scans());
+                // The cursor on the last row: the list shown after the delete is shorter.
+                Slips.Grid(form).CurrentCell = Slips.Grid(form).Rows[1].Cells[1];
                 UMessageBox.Answer = DialogResult.Yes;
                 Driver.Click(form, Delete);
+                Assert.Equal(new[] { 10 }, Rows(form).Select(r => r.SerialNo));
+                Driver.Click(form, Refresh);
                 Assert.Equal(new[] { 10 }, Rows(form).Select(r => r.SerialNo));
             });
             Assert.DoesNotContain(9, Scans());

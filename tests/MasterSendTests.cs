@@ -49,6 +49,19 @@ namespace Tests
                 UForm form = Driver.Show("frmMasterSend", settings);
                 Driver.Click(form, Refresh);
                 Assert.Equal(10, Driver.Field<UGridView>(form, "gvList").RowCount);
+                // A refresh while the grid is scrolled to the right, its arrow clicked as far as it goes, draws its rows.
+                DataGridView grid = Slips.Grid(form);
+                HScrollBar bar = grid.Controls.OfType<HScrollBar>().First();
+                while (bar.Value < bar.Maximum - bar.LargeChange + 1)
+                {
+                    int old = bar.Value;
+                    bar.Value = Math.Min(old + bar.SmallChange, bar.Maximum - bar.LargeChange + 1);
+                    Driver.Raise(bar, "OnScroll", new ScrollEventArgs(ScrollEventType.SmallIncrement, old, bar.Value, ScrollOrientation.HorizontalScroll));
+                }
+                Driver.Click(form, Refresh);
+                grid.Refresh();
+                Application.DoEvents();
+                Assert.Equal(10, grid.Rows.Count);
 
                 Driver.Click(form, Send);
                 Driver.Field<URadioButton>(form, "uRadioButton1").SelectedIndex = 1;

@@ -69,6 +69,33 @@ namespace Tests
         }
 
         [Fact]
+        public void A_price_typed_or_a_tax_group_picked_in_the_grid_recomputes_the_row_and_the_totals_and_is_saved()
+        {
+            Driver.Login();
+            Driver.Ui(() =>
+            {
+                frmReceivingRegisterAddon form = Slips.Open<frmReceivingRegisterAddon>("I");
+                DataGridView grid = Slips.Grid(form);
+                // V001's prices: 680 and 630.
+                Driver.Field<ucCustomerSearch>(form, "ucCustomerSearch1").SetObjectValue("V001", "한국식품(주)");
+                Slips.Type(grid, 0, "Price", "650");
+                Assert.Equal(new[] { 650M, 7800M, 780M, 8580M }, new[] { "Price", "Amount", "Tax", "TotalAmount" }.Select(f => D(Slips.Cell(form, 0, f))));
+                Slips.Pick(grid, 0, "TaxSalesH_CODE", "특소세");
+                Slips.Pick(grid, 1, "TaxSalesH_CODE", "면세");
+                // 특소세 is 15 % at the store's tax location.
+                Assert.Equal(new[] { "4:7800:1170:8970", "2:3150:0:3150" }, Enumerable.Range(0, 2).Select(i => string.Format("{0}:{1:0}:{2:0}:{3:0}", Slips.Cell(form, i, "TaxSalesH_CODE"), D(Slips.Cell(form, i, "Amount")), D(Slips.Cell(form, i, "Tax")), D(Slips.Cell(form, i, "TotalAmount")))));
+                Assert.Equal(new[] { "특소세", "면세" }, Enumerable.Range(0, 2).Select(i => grid.Rows[i].Cells["TaxSalesH_CODE"].FormattedValue));
+                Assert.Equal(new[] { "10950", "1170", "12120" }, new[] { "nudAmount", "nudTax", "nudTotal" }.Select(n => Driver.Field<ULabel>(form, n).Text));
+
+                Driver.Field<ucQuickFindWarehouse>(form, "ucQuickFindWarehouse1").WarehouseCode = "W01";
+                Driver.Click(form, "편집");
+            });
+            DataRow bill = Slips.Query("SELECT BillNo, Amount, Tax FROM PurchaseBill ORDER BY BillNo DESC LIMIT 1").Rows[0];
+            Assert.Equal("10950:1170", string.Format("{0:0}:{1:0}", bill["Amount"], bill["Tax"]));
+            Assert.Equal(new[] { "I0001:650:4:1170", "I0002:630:2:0" }, Slips.Query("SELECT Item_CODE, Price, TaxSalesH_CODE, Tax FROM PurchaseBillDetail WHERE BillNo = @p0 ORDER BY INO", bill["BillNo"]).Rows.Cast<DataRow>().Select(r => string.Format("{0}:{1:0}:{2}:{3:0}", r[0], r[1], r[2], r[3])));
+        }
+
+        [Fact]
         public void Save_without_a_warehouse_or_a_vendor_is_refused()
         {
             Driver.Login();

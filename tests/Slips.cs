@@ -75,6 +75,29 @@ namespace Tests
             Application.DoEvents();
         }
 
+        /// <summary>Types into a cell as the user does: the cursor on it, the text in its editor, then the cursor on to the next row.</summary>
+        public static void Type(DataGridView grid, int row, string fieldName, string text)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[fieldName];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            Application.DoEvents();
+            grid.CurrentCell = grid.Rows[(row + 1) % grid.Rows.Count].Cells[fieldName];
+            Application.DoEvents();
+        }
+
+        /// <summary>Picks an entry of a cell's drop-down as the user does: the cursor on it, the entry of that text chosen, then the cursor on to the next row.</summary>
+        public static void Pick(DataGridView grid, int row, string fieldName, string text)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[fieldName];
+            grid.BeginEdit(true);
+            ComboBox box = (ComboBox)grid.EditingControl;
+            box.SelectedIndex = box.FindStringExact(text);
+            Application.DoEvents();
+            grid.CurrentCell = grid.Rows[(row + 1) % grid.Rows.Count].Cells[fieldName];
+            Application.DoEvents();
+        }
+
         /// <summary>The field of the row's object, shown or not.</summary>
         public static object Cell(Form form, int row, string fieldName)
         {

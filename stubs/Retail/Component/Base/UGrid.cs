@@ -29,6 +29,7 @@ namespace Retail.Component.Base
         private readonly BindingSource m_BindingSource = new BindingSource();
         private UGridView m_MainView;
         private List<BandedGridColumn> m_Shown = new List<BandedGridColumn>();
+        private bool m_Changing;
 
         public enum E_NextFocus { CellFocus, ColumnEdit, Edit, FocibleSkip, NextControl, OnlyOneRow, Row, VER }
 
@@ -51,8 +52,19 @@ namespace Retail.Component.Base
             m_Grid.ColumnWidthChanged += delegate(object sender, DataGridViewColumnEventArgs e) { m_Footer.Columns[e.Column.Index].Width = e.Column.Width; };
             m_Grid.CellValueChanged += delegate(object sender, DataGridViewCellEventArgs e)
             {
-                if (e.RowIndex >= 0 && m_Shown.Count > e.ColumnIndex)
-                    MainView.OnCellValueChanged(e.RowIndex, m_Shown[e.ColumnIndex], m_Grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+                if (e.RowIndex < 0 || m_Shown.Count <= e.ColumnIndex)
+                    return;
+                // Under Mono a drop-down cell stores the description of the item picked: its value is stored instead, and that change handed on.
+                DataGridViewCell cell = m_Grid.Rows[e.RowIndex].Cells[e.ColumnIndex];
+                ImageComboBoxItem picked = ComboItem(e.ColumnIndex, i => i.Description == Convert.ToString(cell.Value) && Convert.ToString(i.Value) != i.Description);
+                if (picked != null)
+                {
+                    cell.Value = picked.Value;
+                    return;
+                }
+                m_Changing = true;
+                try { MainView.OnCellValueChanged(e.RowIndex, m_Shown[e.ColumnIndex], cell.Value); }
+                finally { m_Changing = false; }
             };
             m_Grid.CurrentCellDirtyStateChanged += delegate
             {
@@ -66,6 +78,14 @@ namespace Retail.Component.Base
                 if (e.RowIndex < 0)
                     return;
                 MainView.ApplyFormatConditions(m_Grid.Rows[e.RowIndex].DataBoundItem, e.CellStyle);
+                // A drop-down cell shows the description of its value.
+                ImageComboBoxItem item = ComboItem(e.ColumnIndex, i => Equals(Convert.ToString(i.Value), Convert.ToString(e.Value)));
+                if (item != null)
+                {
+                    e.Value = item.Description;
+                    e.FormattingApplied = true;
+                    return;
+                }
                 // Numbers kept as text show in the column's number format too.
                 decimal number;
                 if (e.Value is string && e.CellStyle.Format != string.Empty && decimal.TryParse((string)e.Value, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out number))
@@ -147,7 +167,11 @@ namespace Retail.Component.Base
         public void DataBinding(object dataSource)
         {
             DataSource = dataSource;
-            BuildColumns();
+            // The cursor goes to the first row first: the new list may be shorter.
+            m_BindingSource.Position = 0;
+            // Columns rebuilt only when the shown ones change: rebuilt while scrolled sideways, Mono's grid fails to paint.
+            if (!MainView.ShownColumns().SequenceEqual(m_Shown))
+                BuildColumns();
             m_BindingSource.DataSource = dataSource;
             m_Grid.DataSource = m_BindingSource;
             ShowFooter();
@@ -163,6 +187,12 @@ namespace Retail.Component.Base
 
         internal void RefreshRows()
         {
+            // A change handed on while its edit is committed: a reset now would commit it again, so it waits.
+            if (m_Changing)
+            {
+                BeginInvoke((Action)RefreshRows);
+                return;
+            }
             if (!MainView.ShownColumns().SequenceEqual(m_Shown))
                 BuildColumns();
             m_BindingSource.ResetBindings(false);
@@ -189,6 +219,13 @@ namespace Retail.Component.Base
                 m_Grid.Columns.Add(shown);
                 m_Footer.Columns.Add(new DataGridViewTextBoxColumn { Name = column.FieldName, Width = column.Width, DefaultCellStyle = shown.DefaultCellStyle.Clone() });
             }
+        }
+
+        /// <summary>The first item of the column's drop-down that matches, or null when the column has none.</summary>
+        private ImageComboBoxItem ComboItem(int columnIndex, Predicate<ImageComboBoxItem> match)
+        {
+            DataGridViewComboBoxColumn column = m_Grid.Columns[columnIndex] as DataGridViewComboBoxColumn;
+            return column == null ? null : ((List<ImageComboBoxItem>)column.DataSource).Find(match);
         }
 
         /// <summary>A check box for a check editor, a drop-down of the items for an image combo box, else text.</summary>
