@@ -589,7 +589,7 @@ namespace Addon.BatchScanner
             this.uLayoutTable5.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.uLayoutTable5.Controls.Add(this.uLabel2, 0, 1);
             this.uLayoutTable5.Controls.Add(this.ucAfterStore, 0, 0);
-            this.uLayoutTable5.Controls.Add(this.ucAfterWarehouse, 2, 1);
+            this.uLayoutTable5.Controls.Add(this.ucAfterWarehouse, 1, 1);
             this.uLayoutTable5.IsDock = false;
             this.uLayoutTable5.IsInitiate = true;
             this.uLayoutTable5.Location = new System.Drawing.Point(230, 1);

@@ -158,6 +158,16 @@ namespace Tests
             Application.DoEvents();
         }
 
+        /// <summary>A key pressed in the control, as the message loop hands it on: first to the form's key handling (e.g. its AcceptButton), then to the control.</summary>
+        public static void Press(Control control, Keys key)
+        {
+            control.Focus();
+            Message message = Message.Create(control.Handle, 0x100 /* WM_KEYDOWN */, (IntPtr)key, IntPtr.Zero);
+            if (!control.PreProcessMessage(ref message))
+                Raise(control, "OnKeyDown", new KeyEventArgs(key));
+            Application.DoEvents();
+        }
+
         /// <summary>Sets the two dates of a date range control as the user picks them.</summary>
         public static void SetDates(Control dateBetween, DateTime start, DateTime end)
         {

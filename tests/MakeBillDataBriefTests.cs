@@ -4,6 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Addon.BatchScanner;
+using DevExpress.XtraGrid.Views.BandedGrid;
 using Retail.Component.Base;
 using Retail.Component.Extend;
 using Retail.DataAccess;
@@ -228,7 +229,10 @@ namespace Tests
 
                 form = Open("P");
                 Driver.Click(form, Refresh);
+                // The chosen price's column is bold, the other regular.
                 Driver.Field<UOptionBox>(form, "optInPrice").Checked = true;
+                Assert.Equal(new[] { true, false }, new[] { "colStoreInPrice", "colStoreOutPrice" }.Select(c => Driver.Field<BandedGridColumn>(form, c).AppearanceCell.Font.Bold));
+                Assert.Empty(UMessageBox.Shown);
                 Tick(form, "P", "I0006", "I0007");
                 Driver.Click(form, Save);
             });

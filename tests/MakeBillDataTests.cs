@@ -126,6 +126,24 @@ namespace Tests
                 Driver.Raise(grid, "OnDoubleClick", EventArgs.Empty);
                 BatchTerminalExtend fixedRow = Rows(form)[1];
                 Assert.Equal(new object[] { "I0010", "콜라 제로", 1, "" }, new object[] { fixedRow.Item_CODE, fixedRow.ItemName, fixedRow.MatchCount, fixedRow.ErrorMessage });
+
+                // A barcode no item has finds nothing; a name typed and Enter finds that item.
+                form = Open("I");
+                grid = Slips.Grid(form);
+                grid.CurrentCell = grid.Rows[3].Cells[1];
+                Driver.WhenShown<frmHelpItemSelect>(help =>
+                {
+                    DataGridView items = Driver.Find<DataGridView>(help);
+                    Assert.Equal(0, items.Rows.Count);
+                    TextBox text = Driver.Find<TextBox>(help);
+                    text.Text = "신라면";
+                    Driver.Press(text, Keys.Enter);
+                    Assert.Equal(new[] { "I0001" }, items.Rows.Cast<DataGridViewRow>().Select(r => ((Item)r.DataBoundItem).Item_CODE));
+                    Driver.Click(help, "확인");
+                });
+                Driver.Raise(grid, "OnDoubleClick", EventArgs.Empty);
+                fixedRow = Rows(form)[3];
+                Assert.Equal(new object[] { "I0001", 1, "" }, new object[] { fixedRow.Item_CODE, fixedRow.MatchCount, fixedRow.ErrorMessage });
             });
         }
 

@@ -199,7 +199,13 @@ namespace Tests
             {
                 frmInventoryMoveDetailOutAddon form = Slips.Open<frmInventoryMoveDetailOutAddon>("I");
                 Driver.Field<ucQuickFindWarehouse>(form, "ucWarehouse").WarehouseCode = "W01";
-                Driver.Field<ucCustomerSearch>(form, "ucAfterStore").SetObjectValue("S002", "강남점");
+                // The receiving store's code box is shown whole and takes a code typed and Enter.
+                ucCustomerSearch afterStore = Driver.Field<ucCustomerSearch>(form, "ucAfterStore");
+                TextBox code = Driver.Find<TextBox>(afterStore);
+                Assert.True(code.Right <= afterStore.ClientSize.Width, "code box cut off");
+                code.Text = "S002";
+                Driver.Press(code, Keys.Enter);
+                Assert.Equal("S002", afterStore.CustomerCode);
                 // A line whose quantity is 0 is left out.
                 Slips.Edit(form, 1, "CheckInventory", "0");
                 Driver.Click(form, "출고");
@@ -226,13 +232,14 @@ namespace Tests
         }
 
         [Fact]
-        public void A_transfer_to_the_same_store_or_the_same_warehouse_is_refused()
+        public void A_transfer_to_no_store_the_same_store_or_the_same_warehouse_is_refused()
         {
             Driver.Login();
             Driver.Ui(() =>
             {
                 frmInventoryMoveDetailOutAddon form = Slips.Open<frmInventoryMoveDetailOutAddon>("I");
                 Driver.Field<ucQuickFindWarehouse>(form, "ucWarehouse").WarehouseCode = "W01";
+                Driver.Click(form, "출고");
                 Driver.Field<ucCustomerSearch>(form, "ucAfterStore").SetObjectValue("S001", "본점");
                 Driver.Click(form, "출고");
                 Driver.Field<UOptionBox>(form, "optWareHouse").Checked = true;
@@ -240,7 +247,7 @@ namespace Tests
                 Driver.Click(form, "출고");
                 form.Close();
             });
-            Assert.Equal(new[] { "6586", "6585" }, UMessageBox.Shown);
+            Assert.Equal(new[] { "6435", "6586", "6585" }, UMessageBox.Shown);
         }
     }
 }

@@ -33,7 +33,8 @@ namespace DevExpress.Utils
             TextOptions = new TextOptions();
         }
 
-        public Font Font { get; set; }
+        /// <summary>The default font until one is set.</summary>
+        public Font Font { get; set; } = SystemFonts.DefaultFont;
         public Color ForeColor { get; set; }
         public Color BackColor { get; set; }
         public Color BorderColor { get; set; }

@@ -77,6 +77,7 @@ namespace Retail.Component.Base
             {
                 if (e.RowIndex < 0)
                     return;
+                e.CellStyle.Font = m_Shown[e.ColumnIndex].AppearanceCell.Font;
                 MainView.ApplyFormatConditions(m_Grid.Rows[e.RowIndex].DataBoundItem, e.CellStyle);
                 // A drop-down cell shows the description of its value.
                 ImageComboBoxItem item = ComboItem(e.ColumnIndex, i => Equals(Convert.ToString(i.Value), Convert.ToString(e.Value)));

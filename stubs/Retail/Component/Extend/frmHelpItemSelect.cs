@@ -31,7 +31,6 @@ namespace Retail.Component.Extend
             Controls.Add(buttons);
             AcceptButton = ok;
             CancelButton = cancel;
-            m_Text.KeyDown += delegate(object sender, KeyEventArgs e) { if (e.KeyCode == Keys.Enter) Find(); };
             m_Items.DoubleClick += delegate { DialogResult = DialogResult.OK; };
         }
 
@@ -44,6 +43,15 @@ namespace Retail.Component.Extend
             if (ShowDialog(Owner) != DialogResult.OK || m_Items.CurrentRow == null)
                 return null;
             return new List<Item> { (Item)m_Items.CurrentRow.DataBoundItem };
+        }
+
+        /// <summary>Enter in the search box searches the text typed; elsewhere it presses OK.</summary>
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (keyData != Keys.Enter || !m_Text.Focused)
+                return base.ProcessDialogKey(keyData);
+            Find();
+            return true;
         }
 
         private void Find()
