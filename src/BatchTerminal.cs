@@ -20,11 +20,10 @@ namespace Addon.BatchScanner
         public class UnitCodeBussinessType
         {
             public static readonly UnitCode InData = new UnitCode("I", "매입");
-            public static readonly UnitCode EtcData = new UnitCode("M", "미지정");
+            public static readonly UnitCode NoTypeData = new UnitCode("M", "미지정");
             public static readonly UnitCode MoveData = new UnitCode("T", "이동");
             public static readonly UnitCode PriceData = new UnitCode("P", "가격변경");
             public static readonly UnitCode InventoryData = new UnitCode("S", "재고실사");
-            public static readonly UnitCode NoTypeData = new UnitCode("N", "유형없음");
         }
 
         /// <summary>

@@ -79,17 +79,38 @@ namespace Addon.BatchScanner
         {
             try
             {
-                // 상세: 고른 전표들의 상세를 한 목록으로. 입고수량은 같은 아이템의 스캔 수량, 스캔이 없으면 0.
+                // 상세: 고른 전표들의 상세를 한 목록으로.
                 m_InventoryTransDetailList = new List<InventoryTransDetail>();
                 m_InventoryTransList.ForEach(p => m_InventoryTransDetailList.AddRange(p.InventoryTransDetailList));
-                m_InventoryTransDetailList.ForEach(p =>
-                {
-                    BatchTerminalExtend scan = m_BatchTerminalExtendList.Find(p1 => p1.Item_CODE == p.Item_CODE);
-                    p.ApplyQty = scan == null ? "0" : scan.Quantity.ToString();
-                });
+                SetApplyQty(m_InventoryTransDetailList, m_BatchTerminalExtendList);
                 // The grid is bound over the same detail objects, so the edited received quantities
                 // are the ones SaveData sends.
                 gridList.DataBinding(new BindingList<InventoryTransDetail>(m_InventoryTransDetailList));
+            }
+            catch { throw; }
+        }
+
+        /// <summary>
+        /// 입고수량: 아이템의 스캔 수량을 그 아이템의 상세에 순서대로 한 번만 나눈다. 각 상세는 보낸 수량까지,
+        /// 남는 수량은 그 아이템의 마지막 상세에. 스캔이 없는 아이템은 0.
+        /// </summary>
+        internal static void SetApplyQty(List<InventoryTransDetail> details, List<BatchTerminalExtend> scans)
+        {
+            try
+            {
+                Dictionary<string, decimal> left = new Dictionary<string, decimal>();
+                scans.ForEach(p => { if (!left.ContainsKey(p.Item_CODE)) left[p.Item_CODE] = p.Quantity; });
+                for (int i = 0; i < details.Count; i++)
+                {
+                    InventoryTransDetail detail = details[i];
+                    decimal qty;
+                    left.TryGetValue(detail.Item_CODE, out qty);
+                    if (details.FindLastIndex(p => p.Item_CODE == detail.Item_CODE) != i)
+                        qty = Math.Min(qty, ConvertUtil.Instance.ToDecimal(detail.CheckInventory));
+                    detail.ApplyQty = qty.ToString();
+                    if (left.ContainsKey(detail.Item_CODE))
+                        left[detail.Item_CODE] -= qty;
+                }
             }
             catch { throw; }
         }

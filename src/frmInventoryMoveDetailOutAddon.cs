@@ -189,6 +189,7 @@ namespace Addon.BatchScanner
                 m_InventoryTrans.Warehouse_CODE = ucWarehouse.WarehouseCode;
                 m_InventoryTrans.AfterStore_CODE = ucAfterStore.CustomerCode;
                 m_InventoryTrans.AfterWarehouse_CODE = ucAfterWarehouse.WarehouseCode;
+                m_InventoryTrans.Note = rtbMemo.Text.Trim();
 
                 m_InventoryTrans.RowState = E_RowState.Insert;
 

@@ -547,7 +547,7 @@ namespace Addon.BatchScanner
 		/// <summary>
 		/// A transfer in: the waiting transfers sent to this store are picked with
 		/// frmTransferInListAddon, then received into ucWarehouse with the ticked rows' quantities
-		/// by item code (0 for an item not scanned), as frmInventoryMoveDetailInAddon receives them.
+		/// shared over each item's lines as frmInventoryMoveDetailInAddon.SetApplyQty shares them.
 		/// Cancelling the picker saves nothing.
 		/// </summary>
 		private void SaveInventoryMoveIn(List<BatchTerminalExtend> list)
@@ -563,6 +563,9 @@ namespace Addon.BatchScanner
 					}
 					inventoryTransList = frmTransferInList.InventoryTransList;
 				}
+				List<InventoryTransDetail> details = new List<InventoryTransDetail>();
+				inventoryTransList.ForEach(p => details.AddRange(p.InventoryTransDetailList));
+				frmInventoryMoveDetailInAddon.SetApplyQty(details, list);
 				foreach (InventoryTrans inventoryTrans in inventoryTransList)
 				{
 					inventoryTrans.State = InventoryTrans.UnitCodeMoveStatusValue.Completed.Value;
@@ -570,10 +573,8 @@ namespace Addon.BatchScanner
 					inventoryTrans.RowState = E_RowState.Update;
 					foreach (InventoryTransDetail detail in inventoryTrans.InventoryTransDetailList)
 					{
-						BatchTerminalExtend scan = list.Find(p => p.Item_CODE == detail.Item_CODE);
 						detail.State = inventoryTrans.State;
 						detail.AfterWarehouse_CODE = inventoryTrans.AfterWarehouse_CODE;
-						detail.ApplyQty = scan == null ? "0" : scan.Quantity.ToString();
 						detail.RowState = E_RowState.Update;
 					}
 					new DLInventoryTrans().SaveData(inventoryTrans);

@@ -278,7 +278,7 @@ namespace Addon.BatchScanner
             // colUnitCodeName
             // 
             this.colUnitCodeName.Caption = "재고단위";
-            this.colUnitCodeName.FieldName = "UnitCodeName";
+            this.colUnitCodeName.FieldName = "UnitName";
             this.colUnitCodeName.ImageIndex = 2648;
             this.colUnitCodeName.Name = "colUnitCodeName";
             this.colUnitCodeName.OptionsColumn.AllowEdit = false;

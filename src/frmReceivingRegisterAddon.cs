@@ -659,9 +659,10 @@ namespace Addon.BatchScanner
                     nudCurrencyAmt.Visible = true;
                 }
 
-                // Only CurrencyAmt is recomputed here. Local prices and totals stay as they are
-                // when only the currency changes.
+                // CurrencyAmt and the foreign total are recomputed here. Local prices and totals
+                // stay as they are when only the currency changes.
                 ChangePrice();
+                CalTotalAmountTax();
             }
             catch (Exception ex)
             {

@@ -219,33 +219,47 @@ namespace Tests
         }
 
         [Fact]
-        public void The_grid_saved_to_excel_loads_back_with_no_type_and_save_then_asks_for_a_type_or_an_employee()
+        public void The_grid_saved_to_excel_loads_back_with_no_type_and_save_asks_for_a_type_and_an_employee_then_saves_with_the_type_picked()
         {
+            Driver.Login();
+            int last = Receive.LastScan();
             string saved = Path.Combine(Path.GetTempPath(), "bs-receive-" + Guid.NewGuid().ToString("N") + ".xls");
-            Driver.Ui(() =>
+            try
             {
-                Form form = OpenAndReceive("/tmp/bs-dt930-d", Three);
-                Receive.Menu(form, "2157", saved);
-                Receive.Menu(form, "6558", saved);
-                BatchTerminal[] rows = Receive.Rows(form);
-                Assert.Equal(new[] { "8801000000012:10", "8801000000036:5", "9999999999999:3" }, rows.Select(r => r.Barcode.Trim() + ":" + r.Quantity));
-                Assert.All(rows, r => Assert.Equal("N", r.BussinessType));
-                Driver.Click(form, Save);
-                Driver.Field<UComboBox>(form, "cboBussinessType").Value = "M";
-                Driver.Field<ucCustomerSearch>(form, "ucCustomerSearch1").SetObjectValue(string.Empty, string.Empty);
-                Driver.Click(form, Save);
+                Driver.Ui(() =>
+                {
+                    Form form = OpenAndReceive("/tmp/bs-dt930-d", Three);
+                    Receive.Menu(form, "2157", saved);
+                    Receive.Menu(form, "6558", saved);
+                    BatchTerminal[] rows = Receive.Rows(form);
+                    Assert.Equal(new[] { "8801000000012:10", "8801000000036:5", "9999999999999:3" }, rows.Select(r => r.Barcode.Trim() + ":" + r.Quantity));
+                    Assert.All(rows, r => Assert.Equal("M", r.BussinessType));
+                    UComboBox type = Driver.Field<UComboBox>(form, "cboBussinessType");
+                    Assert.True(type.Enabled);
+                    Driver.Click(form, Save);
+                    type.Value = "S";
+                    Driver.Field<ucCustomerSearch>(form, "ucCustomerSearch1").SetObjectValue(string.Empty, string.Empty);
+                    Driver.Click(form, Save);
+                    Driver.Field<ucCustomerSearch>(form, "ucCustomerSearch1").SetObjectValue("E001", "김철수");
+                    Driver.Click(form, Save);
 
-                // A row with no barcode is left out of a load.
-                NPOI.HSSF.UserModel.HSSFWorkbook book;
-                using (FileStream stream = File.OpenRead(saved))
-                    book = new NPOI.HSSF.UserModel.HSSFWorkbook(stream);
-                book.GetSheetAt(0).GetRow(2).GetCell(2).SetCellValue(string.Empty);
-                using (FileStream stream = File.Create(saved))
-                    book.Write(stream);
-                Receive.Menu(form, "6558", saved);
-                Assert.Equal(new[] { "8801000000012", "9999999999999" }, Receive.Rows(form).Select(r => r.Barcode.Trim()));
-            });
-            Assert.Equal(new[] { "6433", "1923" }, UMessageBox.Shown);
+                    // A row with no barcode is left out of a load.
+                    NPOI.HSSF.UserModel.HSSFWorkbook book;
+                    using (FileStream stream = File.OpenRead(saved))
+                        book = new NPOI.HSSF.UserModel.HSSFWorkbook(stream);
+                    book.GetSheetAt(0).GetRow(2).GetCell(2).SetCellValue(string.Empty);
+                    using (FileStream stream = File.Create(saved))
+                        book.Write(stream);
+                    Receive.Menu(form, "6558", saved);
+                    Assert.Equal(new[] { "8801000000012", "9999999999999" }, Receive.Rows(form).Select(r => r.Barcode.Trim()));
+                });
+                Assert.Equal(new[] { "S:8801000000012", "S:8801000000036", "S:9999999999999" }, Receive.Saved(last).Rows.Cast<DataRow>().Select(r => r[1] + ":" + r[2]));
+                Assert.Equal(new[] { "6433", "1923", "저장되었습니다." }, UMessageBox.Shown);
+            }
+            finally
+            {
+                Receive.Remove(last);
+            }
         }
     }
 
@@ -321,20 +335,36 @@ namespace Tests
         }
 
         [Fact]
-        public void The_grid_saved_to_excel_loads_back_with_no_type()
+        public void The_grid_saved_to_excel_loads_back_with_no_type_and_saves_with_the_type_picked()
         {
+            Driver.Login();
+            int last = Receive.LastScan();
             string saved = Path.Combine(Path.GetTempPath(), "bs-970-" + Guid.NewGuid().ToString("N") + ".xls");
-            Driver.Ui(() =>
+            try
             {
-                Form form = Driver.Show("frmDataReceive_DT970", Driver.NewRunFolder());
-                InstallTools();
-                Directory.CreateDirectory(Master);
-                File.WriteAllText(Master + "TDATA.TXT", Line("T", "8801000000012", "SHIN", 4) + "\r\n" + Line("T", "8801000000036", "SAMDASOO", 6) + "\r\n");
-                Driver.Click(form, "검색(&F)");
-                Receive.Menu(form, "2157", saved);
-                Receive.Menu(form, "6558", saved);
-                Assert.Equal(new[] { "8801000000012:4:N", "8801000000036:6:N" }, Receive.Rows(form).Select(r => string.Format("{0}:{1:0}:{2}", r.Barcode, r.Quantity, r.BussinessType)));
-            });
+                Driver.Ui(() =>
+                {
+                    Form form = Driver.Show("frmDataReceive_DT970", Driver.NewRunFolder());
+                    InstallTools();
+                    Directory.CreateDirectory(Master);
+                    File.WriteAllText(Master + "TDATA.TXT", Line("T", "8801000000012", "SHIN", 4) + "\r\n" + Line("T", "8801000000036", "SAMDASOO", 6) + "\r\n");
+                    Driver.Click(form, "검색(&F)");
+                    Receive.Menu(form, "2157", saved);
+                    Receive.Menu(form, "6558", saved);
+                    Assert.Equal(new[] { "8801000000012:4:M", "8801000000036:6:M" }, Receive.Rows(form).Select(r => string.Format("{0}:{1:0}:{2}", r.Barcode, r.Quantity, r.BussinessType)));
+                    UComboBox type = Driver.Field<UComboBox>(form, "cboBussinessType");
+                    Assert.True(type.Enabled);
+                    Driver.Click(form, "저장(&S)");
+                    type.Value = "S";
+                    Driver.Click(form, "저장(&S)");
+                });
+                Assert.Equal(new[] { "S:8801000000012", "S:8801000000036" }, Receive.Saved(last).Rows.Cast<DataRow>().Select(r => r[1] + ":" + r[2]));
+                Assert.Equal(new[] { "6433", "저장되었습니다." }, UMessageBox.Shown);
+            }
+            finally
+            {
+                Receive.Remove(last);
+            }
         }
     }
 }

@@ -235,6 +235,7 @@ namespace Tests
         [Fact]
         public void Save_of_a_transfer_in_picks_the_waiting_transfers_then_receives_the_scanned_quantities()
         {
+            Driver.Login();
             decimal before = Slips.Stock("S001", "W02", "I0003");
             Driver.Ui(() =>
             {
@@ -246,11 +247,11 @@ namespace Tests
                     // Bill 2 is completed already: not offered.
                     Assert.Contains(1, waiting.Select(t => t.BillNo));
                     Assert.DoesNotContain(2, waiting.Select(t => t.BillNo));
-                    waiting.Find(t => t.BillNo == 1).CheckRow = true;
+                    waiting.FindAll(t => t.BillNo == 1 || t.BillNo == 4).ForEach(t => t.CheckRow = true);
                     Driver.WhenShown<frmInventoryMoveDetailInAddon>(receive =>
                     {
-                        // Sent I0001 5 (not scanned: 0 received) and I0003 12 (scanned 6).
-                        Assert.Equal(new[] { "I0001:5:0", "I0003:12:6" }, Slips.Grid(receive).Rows.Cast<DataGridViewRow>().Select(r => (InventoryTransDetail)r.DataBoundItem).Select(d => string.Format("{0}:{1:0}:{2:0}", d.Item_CODE, decimal.Parse(d.CheckInventory), decimal.Parse(d.ApplyQty))));
+                        // Sent I0001 5 (not scanned: 0 received), I0003 12 and 4: its scan of 6 is received once, on the first line up to what was sent.
+                        Assert.Equal(new[] { "I0001:5:0", "I0003:12:6", "I0003:4:0" }, Slips.Grid(receive).Rows.Cast<DataGridViewRow>().Select(r => (InventoryTransDetail)r.DataBoundItem).Select(d => string.Format("{0}:{1:0}:{2:0}", d.Item_CODE, decimal.Parse(d.CheckInventory), decimal.Parse(d.ApplyQty))));
                         Driver.Field<ucQuickFindWarehouse>(receive, "ucWarehouse").WarehouseCode = "W02";
                         Driver.Click(receive, "입고");
                     });
@@ -259,6 +260,7 @@ namespace Tests
                 Driver.Click(form, Save);
             });
             Assert.Equal(new object[] { "C", "W02" }, Slips.Query("SELECT State, AfterWarehouse_CODE FROM InventoryTrans WHERE BillNo = 1").Rows[0].ItemArray);
+            Assert.Equal(new[] { "1:I0001:0", "1:I0003:6", "4:I0003:0" }, Slips.Query("SELECT BillNo, Item_CODE, ApplyQty FROM InventoryTransDetail WHERE BillNo IN (1, 4) ORDER BY BillNo, SNO").Rows.Cast<DataRow>().Select(r => string.Format("{0}:{1}:{2:0}", r[0], r[1], r[2])));
             Assert.Equal(before + 6M, Slips.Stock("S001", "W02", "I0003"));
             Assert.DoesNotContain(6, Scans());
         }

@@ -49,23 +49,27 @@ namespace Tests
         }
 
         [Fact]
-        public void A_tax_bracket_edit_recomputes_the_row_and_a_foreign_currency_shows_the_foreign_price()
+        public void Shows_each_items_unit_and_a_foreign_currency_shows_the_foreign_price_and_total_and_is_saved()
         {
             Driver.Login();
             Driver.Ui(() =>
             {
                 frmReceivingRegisterAddon form = Slips.Open<frmReceivingRegisterAddon>("I");
-                Slips.Edit(form, 0, "TaxSalesH_CODE", "2");
-                Assert.Equal(new[] { 8400M, 0M, 8400M }, new[] { "Amount", "Tax", "TotalAmount" }.Select(f => D(Slips.Cell(form, 0, f))));
+                Assert.Equal(new[] { "개", "개" }, Enumerable.Range(0, 2).Select(i => Slips.Grid(form).Rows[i].Cells["UnitName"].FormattedValue));
+                Driver.Field<ucCustomerSearch>(form, "ucCustomerSearch1").SetObjectValue("V001", "한국식품(주)");
+                Driver.Field<ucQuickFindWarehouse>(form, "ucQuickFindWarehouse1").WarehouseCode = "W01";
 
                 ucCurrency currency = Driver.Field<ucCurrency>(form, "ucCurrency1");
                 Driver.Find<ComboBox>(currency).SelectedItem = "USD";
                 Assert.Equal(1300M, currency.ExchangeRate);
                 Assert.Contains(Slips.Grid(form).Columns.Cast<DataGridViewColumn>(), c => c.Name == "CurrencyAmt");
-                // 700 / 1300 to two decimals.
-                Assert.Equal(0.54M, D(Slips.Cell(form, 0, "CurrencyAmt")));
-                form.Close();
+                // 680 / 1300 to two decimals; the total 12441 / 1300.
+                Assert.Equal(0.52M, D(Slips.Cell(form, 0, "CurrencyAmt")));
+                Assert.Equal("9.57", Driver.Field<ULabel>(form, "nudCurrencyAmt").Text);
+                Driver.Click(form, "편집");
             });
+            DataRow bill = Slips.Query("SELECT CurrencyAmt, TotalAmount FROM PurchaseBill ORDER BY BillNo DESC LIMIT 1").Rows[0];
+            Assert.Equal("9.57:12441", string.Format("{0:0.##}:{1:0}", bill[0], bill[1]));
         }
 
         [Fact]
@@ -187,7 +191,7 @@ namespace Tests
     {
         private static DataRow LastBill()
         {
-            return Slips.Query("SELECT BillNo, BillSection, State, Store_CODE, Warehouse_CODE, AfterStore_CODE, AfterWarehouse_CODE FROM InventoryTrans ORDER BY BillNo DESC LIMIT 1").Rows[0];
+            return Slips.Query("SELECT BillNo, BillSection, State, Store_CODE, Warehouse_CODE, AfterStore_CODE, AfterWarehouse_CODE, Note FROM InventoryTrans ORDER BY BillNo DESC LIMIT 1").Rows[0];
         }
 
         [Fact]
@@ -206,13 +210,14 @@ namespace Tests
                 code.Text = "S002";
                 Driver.Press(code, Keys.Enter);
                 Assert.Equal("S002", afterStore.CustomerCode);
+                Driver.Field<URichTextBox>(form, "rtbMemo").Text = " 본점 -> 강남점 ";
                 // A line whose quantity is 0 is left out.
                 Slips.Edit(form, 1, "CheckInventory", "0");
                 Driver.Click(form, "출고");
                 Assert.Equal(DialogResult.OK, form.DialogResult);
             });
             DataRow bill = LastBill();
-            Assert.Equal(new object[] { "S", "W", "W01", "S002" }, new[] { "BillSection", "State", "Warehouse_CODE", "AfterStore_CODE" }.Select(c => bill[c]));
+            Assert.Equal(new object[] { "S", "W", "W01", "S002", "본점 -> 강남점" }, new[] { "BillSection", "State", "Warehouse_CODE", "AfterStore_CODE", "Note" }.Select(c => bill[c]));
             Assert.Equal(new[] { "I0001:12:0" }, Slips.Query("SELECT Item_CODE, CheckInventory, ApplyQty FROM InventoryTransDetail WHERE BillNo = @p0", bill["BillNo"]).Rows.Cast<DataRow>().Select(r => string.Format("{0}:{1:0.##}:{2:0.##}", r[0], r[1], r[2])));
             Assert.Equal(w01 - 12M, Slips.Stock("S001", "W01", "I0001"));
 

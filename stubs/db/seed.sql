@@ -131,7 +131,8 @@ INSERT INTO InventoryTrans (BillNo, Store_CODE, HDATE, BillSection, State, Wareh
                             AfterStore_CODE, AfterWarehouse_CODE, ReasonCode, Note, Reg_Date) VALUES
     (1, 'S002', '20261210', 'S', 'W', 'W01', 'S001', '',    '', '강남점 -> 본점 이동', '2026-12-10 15:00:00'),
     (2, 'S002', '20261201', 'S', 'C', 'W01', 'S001', 'W01', '', '강남점 -> 본점 이동 (입고완료)', '2026-12-01 15:00:00'),
-    (3, 'S002', '20261211', 'S', 'W', 'W02', 'S001', '',    '', '강남점 -> 본점 이동 2', '2026-12-11 15:00:00');
+    (3, 'S002', '20261211', 'S', 'W', 'W02', 'S001', '',    '', '강남점 -> 본점 이동 2', '2026-12-11 15:00:00'),
+    (4, 'S002', '20261212', 'S', 'W', 'W01', 'S001', '',    '', '강남점 -> 본점 이동 3', '2026-12-12 15:00:00');
 
 INSERT INTO InventoryTransDetail (BillNo, SNO, Store_CODE, HDATE, BillSection, State, Warehouse_CODE,
                                   AfterStore_CODE, AfterWarehouse_CODE, Item_CODE, IOType,
@@ -139,4 +140,5 @@ INSERT INTO InventoryTransDetail (BillNo, SNO, Store_CODE, HDATE, BillSection, S
     (1, 1, 'S002', '20261210', 'S', 'W', 'W01', 'S001', '',    'I0001', 'O', 104,  5,  0, 0, 0),
     (1, 2, 'S002', '20261210', 'S', 'W', 'W01', 'S001', '',    'I0003', 'O',  12, 12,  0, 0, 1),
     (2, 1, 'S002', '20261201', 'S', 'C', 'W01', 'S001', 'W01', 'I0005', 'O',  10, 10, 10, 0, 0),
-    (3, 1, 'S002', '20261211', 'S', 'W', 'W02', 'S001', '',    'I0003', 'O',   0,  4,  0, 0, 1);
+    (3, 1, 'S002', '20261211', 'S', 'W', 'W02', 'S001', '',    'I0003', 'O',   0,  4,  0, 0, 1),
+    (4, 1, 'S002', '20261212', 'S', 'W', 'W01', 'S001', '',    'I0003', 'O',  12,  4,  0, 0, 0);
