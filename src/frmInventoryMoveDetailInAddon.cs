@@ -140,11 +140,26 @@ namespace Addon.BatchScanner
             {
                 SaveValidate();
 
-                // 전표마다 입고완료: 받는 창고와 입고수량을 저장하면 재고가 이 매장의 그 창고로 들어온다.
-                m_InventoryTransList.ForEach(p =>
+                SaveReceived(m_InventoryTransList, ucWarehouse.WarehouseCode);
+
+                UMessageBox.SaveOKMessage();
+                DialogResult = DialogResult.OK;
+                Close();
+            }
+            catch { throw; }
+        }
+
+        /// <summary>
+        /// 전표마다 입고완료: 받는 창고와 입고수량을 저장하면 재고가 이 매장의 그 창고로 들어온다.
+        /// </summary>
+        internal static void SaveReceived(List<InventoryTrans> inventoryTransList, string warehouseCode)
+        {
+            try
+            {
+                inventoryTransList.ForEach(p =>
                 {
                     p.State = InventoryTrans.UnitCodeMoveStatusValue.Completed.Value;
-                    p.AfterWarehouse_CODE = ucWarehouse.WarehouseCode;
+                    p.AfterWarehouse_CODE = warehouseCode;
                     p.RowState = E_RowState.Update;
                     p.InventoryTransDetailList.ForEach(p1 =>
                     {
@@ -155,10 +170,6 @@ namespace Addon.BatchScanner
                     });
                     new DLInventoryTrans().SaveData(p);
                 });
-
-                UMessageBox.SaveOKMessage();
-                DialogResult = DialogResult.OK;
-                Close();
             }
             catch { throw; }
         }

@@ -547,7 +547,7 @@ namespace Addon.BatchScanner
 		/// <summary>
 		/// A transfer in: the waiting transfers sent to this store are picked with
 		/// frmTransferInListAddon, then received into ucWarehouse with the ticked rows' quantities
-		/// shared over each item's lines as frmInventoryMoveDetailInAddon.SetApplyQty shares them.
+		/// shared over each item's lines, as frmInventoryMoveDetailInAddon receives them.
 		/// Cancelling the picker saves nothing.
 		/// </summary>
 		private void SaveInventoryMoveIn(List<BatchTerminalExtend> list)
@@ -566,19 +566,7 @@ namespace Addon.BatchScanner
 				List<InventoryTransDetail> details = new List<InventoryTransDetail>();
 				inventoryTransList.ForEach(p => details.AddRange(p.InventoryTransDetailList));
 				frmInventoryMoveDetailInAddon.SetApplyQty(details, list);
-				foreach (InventoryTrans inventoryTrans in inventoryTransList)
-				{
-					inventoryTrans.State = InventoryTrans.UnitCodeMoveStatusValue.Completed.Value;
-					inventoryTrans.AfterWarehouse_CODE = this.ucWarehouse.WarehouseCode;
-					inventoryTrans.RowState = E_RowState.Update;
-					foreach (InventoryTransDetail detail in inventoryTrans.InventoryTransDetailList)
-					{
-						detail.State = inventoryTrans.State;
-						detail.AfterWarehouse_CODE = inventoryTrans.AfterWarehouse_CODE;
-						detail.RowState = E_RowState.Update;
-					}
-					new DLInventoryTrans().SaveData(inventoryTrans);
-				}
+				frmInventoryMoveDetailInAddon.SaveReceived(inventoryTransList, this.ucWarehouse.WarehouseCode);
 			}
 			catch
 			{
