@@ -302,8 +302,8 @@ namespace Addon.BatchScanner
                     p.BillSection = m_InventoryTrans.BillSection;
                     p.State = m_InventoryTrans.State;
                     p.Warehouse_CODE = m_InventoryTrans.Warehouse_CODE;
-                    // Every detail row is stamped "O", whatever the sign of its applied quantity.
-                    p.IOType = "O";
+                    // A count above the carried-over stock comes in ("I"), one below goes out ("O").
+                    p.IOType = ConvertUtil.Instance.ToDecimal(p.ApplyQty) > 0 ? "I" : "O";
                     p.RowState = E_RowState.Insert;
                 }
                 );

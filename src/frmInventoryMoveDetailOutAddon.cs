@@ -122,9 +122,9 @@ namespace Addon.BatchScanner
         {
             try
             {
-                // This counts the rows shown in the grid, before the zero-quantity rows are
-                // removed during the save.
-                if (gvList.RowCount == 0)
+                // The zero-quantity rows are removed during the save, so rows that all have no
+                // quantity leave nothing to send, the same as an empty grid.
+                if (gvList.RowCount == 0 || m_InventoryTrans.InventoryTransDetailList.TrueForAll(p => ConvertUtil.Instance.ToDecimal(p.CheckInventory) == 0))
                     throw new UTongException(Retail.Object.LanguageCode.LANGUAGE_EMPTY_BILLDATA);
 
                 // The source warehouse is required in both modes.
@@ -226,7 +226,17 @@ namespace Addon.BatchScanner
                     p.RowState = E_RowState.Insert;
                 });
 
-                new DLInventoryTrans().SaveData(m_InventoryTrans);
+                try
+                {
+                    new DLInventoryTrans().SaveData(m_InventoryTrans);
+                }
+                catch
+                {
+                    // A warehouse transfer moved the quantities to ApplyQty above; they go back
+                    // to the grid's column so that the next save sends them again.
+                    if (optWareHouse.Checked) m_InventoryTrans.InventoryTransDetailList.ForEach(p => p.CheckInventory = p.ApplyQty);
+                    throw;
+                }
                 UMessageBox.SaveOKMessage();
 
                 // The form closes with OK only after a successful save. Any exception is reported

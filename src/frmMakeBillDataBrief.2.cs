@@ -103,7 +103,7 @@ namespace Addon.BatchScanner
                 gvList3.OptionsView.ShowFooter = true;
 
                 gvList4.ShowGrandTotal(colQuantity, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", Retail.Object.LoginSystem.Instance.QuantityPoint));
-                gvList4.ShowGrandTotal(colBarcode, DevExpress.Data.SummaryItemType.Count, string.Format("Count : {{0:{0}}}", 0));
+                gvList4.ShowGrandTotal(colBarcode4, DevExpress.Data.SummaryItemType.Count, string.Format("Count : {{0:{0}}}", 0));
                 gvList4.OptionsView.ShowFooter = true;
                 
             }

@@ -604,6 +604,7 @@ namespace Addon.BatchScanner
 					detail.CarryOverInventoryQty = p.SystemInventory.ToString();
 					detail.CheckInventory = p.Quantity.ToString();
 					detail.ApplyQty = p.ApplyQty.ToString();
+					detail.IOType = p.ApplyQty > decimal.Zero ? "I" : "O";
 					inventoryTrans.InventoryTransDetailList.Add(detail);
 				}
 				new DLInventoryTrans().SaveData(inventoryTrans);

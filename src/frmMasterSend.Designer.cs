@@ -318,7 +318,7 @@ namespace Addon.BatchScanner
             // colItemGroupName
             // 
             this.colItemGroupName.Caption = "사용자정의 그룹";
-            this.colItemGroupName.FieldName = "ItemGroupName ";
+            this.colItemGroupName.FieldName = "ItemGroupName";
             this.colItemGroupName.ImageIndex = 4038;
             this.colItemGroupName.Name = "colItemGroupName";
             this.colItemGroupName.Visible = true;

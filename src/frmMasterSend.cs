@@ -91,8 +91,8 @@ namespace Addon.BatchScanner
 
                 this.gvList.GroupSummary.Add(new GridGroupSummaryItem(SummaryItemType.Count, "", null, "[{0:N0}]"));
 
-                this.gvList.ShowSubTotal(this.colInPrice, SummaryItemType.Sum, string.Format("Sum : {{0:{0}}}", LoginSystem.Instance.QuantityPoint));
-                this.gvList.ShowSubTotal(this.colOutPrice, SummaryItemType.Sum, string.Format("Sum : {{0:{0}}}", LoginSystem.Instance.QuantityPoint));
+                this.gvList.ShowSubTotal(this.colInPrice, SummaryItemType.Sum, string.Format("Sum : {{0:N{0}}}", LoginSystem.Instance.AmountPointCount));
+                this.gvList.ShowSubTotal(this.colOutPrice, SummaryItemType.Sum, string.Format("Sum : {{0:N{0}}}", LoginSystem.Instance.AmountPointCount));
                 this.gvList.ShowSubTotal(this.colMonthStockQty, SummaryItemType.Sum, string.Format("Sum : {{0:{0}}}", LoginSystem.Instance.QuantityPoint));
                 this.gvList.ShowSubTotal(this.colInventoryQty, SummaryItemType.Sum, string.Format("Sum : {{0:{0}}}", LoginSystem.Instance.QuantityPoint));
 
@@ -234,10 +234,12 @@ namespace Addon.BatchScanner
         {
             try
             {
-                // Tabs and CRLF pairs become spaces so a value cannot break the record or shift
-                // later fields. A null value throws here.
+                // Tabs, CRLF pairs and lone CR or LF become spaces so a value cannot break the
+                // record or shift later fields. A null value throws here.
                 value = value.Replace("\t", " ");
                 value = value.Replace("\r\n", " ");
+                value = value.Replace("\r", " ");
+                value = value.Replace("\n", " ");
                 // Padding is done in characters and only when the value is short. The byte cut
                 // below then trims anything too long, keeping the leftmost bytes.
                 if (value.Length < length)

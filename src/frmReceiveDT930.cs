@@ -140,7 +140,17 @@ namespace Addon.BatchScanner
                     }
                 }
             }
-            catch { return; }
+            catch (Exception ex)
+            {
+                // A receive error (a write timeout, a short record, the line gone) is shown and
+                // ends the dialog; the abort and the port closed by closing it are not errors.
+                if (ex is ThreadAbortException || m_ReceiveThread == null) return;
+                this.BeginInvoke(new MethodInvoker(delegate()
+                {
+                    UMessageBox.NotifyErrorStatus(ex);
+                    DialogResult = DialogResult.Cancel;
+                }));
+            }
             finally
             {
                 m_SerialPort.Close();

@@ -874,7 +874,7 @@ namespace Addon.BatchScanner
             this.ucCurrency1.CurrencyCode = "";
             this.ucCurrency1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucCurrency1.ExchangeRate = new decimal(new int[] {
-            1,
+            1000000,
             0,
             0,
             393216});

@@ -72,6 +72,8 @@ namespace Tests
         {
             string file = Path.Combine(Directory.GetCurrentDirectory(), "records.txt");
             File.WriteAllLines(file, records);
+            // A link left by a terminal that was killed points nowhere: the wait below is for the new one.
+            File.Delete(port);
             Process terminal = Process.Start(new ProcessStartInfo("python3", string.Format("\"{0}\" \"{1}\" \"{2}\"", Path.Combine(Driver.Stubs, "dt930/dt930.py"), port, file)) { UseShellExecute = false, RedirectStandardOutput = true });
             for (int i = 0; i < 50 && !File.Exists(port); i++)
                 Thread.Sleep(100);
@@ -216,6 +218,32 @@ namespace Tests
                 }
                 Assert.Empty(Receive.Rows(form));
             });
+        }
+
+        [Fact]
+        public void A_terminal_lost_during_a_receive_shows_the_error_and_ends_the_dialog()
+        {
+            bool open = true;
+            Driver.Ui(() =>
+            {
+                Form form = Driver.Show("frmDataReceive", Driver.NewRunFolder());
+                using (Process terminal = Terminal("/tmp/bs-dt930-f", Enumerable.Range(1, 300).Select(i => Record(i, "8801000000012", "SHIN RAMYUN", 1, 700)).ToArray()))
+                {
+                    SetPort(form, "/tmp/bs-dt930-f");
+                    Driver.WhenShown<frmReceiveDT930>(dialog =>
+                    {
+                        // The terminal goes away once its records are coming in.
+                        for (int i = 0; i < 100 && (dialog.ReceiveData == null || dialog.ReceiveData.Count == 0); i++) { Thread.Sleep(50); Application.DoEvents(); }
+                        terminal.Kill();
+                        for (int i = 0; i < 60 && dialog.DialogResult == DialogResult.None; i++) { Thread.Sleep(50); Application.DoEvents(); }
+                        open = dialog.DialogResult == DialogResult.None;
+                    });
+                    Driver.Click(form, ReceiveButton);
+                }
+                Assert.Empty(Receive.Rows(form));
+            });
+            Assert.False(open);
+            Assert.Single(UMessageBox.Shown);
         }
 
         [Fact]

@@ -196,6 +196,8 @@ namespace Tests
                 Assert.Equal(new object[] { "S", "W", "S002" }, new[] { moved["BillSection"], moved["State"], moved["AfterStore_CODE"] });
 
                 form = Open("S");
+                // 20 in stock: the count of 68 is an increase.
+                Slips.Query("UPDATE Inventory SET InventoryQty = 20 WHERE Store_CODE = 'S001' AND Warehouse_CODE = 'W02' AND Item_CODE = 'I0001'");
                 Driver.Field<UCheckBox>(form, "chkApplyAll").Checked = false;
                 Driver.Field<ucQuickFindWarehouse>(form, "ucQuickFindWarehouse1").WarehouseCode = "W02";
                 Tick(form, "S", "I0001");
@@ -204,6 +206,8 @@ namespace Tests
             DataRow adjusted = Slips.Query("SELECT BillNo, BillSection, Warehouse_CODE, ReasonCode FROM InventoryTrans ORDER BY BillNo DESC LIMIT 1").Rows[0];
             Assert.Equal(new object[] { "A", "W02", "E01" }, new[] { adjusted["BillSection"], adjusted["Warehouse_CODE"], adjusted["ReasonCode"] });
             Assert.Equal(68M, Slips.Stock("S001", "W02", "I0001"));
+            // Counted above the stock: the line comes in.
+            Assert.Equal("I", Slips.Query("SELECT IOType FROM InventoryTransDetail WHERE BillNo = @p0", adjusted["BillNo"]).Rows[0][0]);
             Assert.DoesNotContain(7, Scans());
         }
 

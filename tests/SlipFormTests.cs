@@ -125,6 +125,8 @@ namespace Tests
         public void Shows_system_and_counted_stock_of_the_warehouse_and_saves_counted_less_carried_with_the_reason()
         {
             Driver.Login();
+            // 10 in stock: the count of 12 is an increase.
+            Slips.Query("UPDATE Inventory SET InventoryQty = 10 WHERE Store_CODE = 'S001' AND Warehouse_CODE = 'W01' AND Item_CODE = 'I0001'");
             decimal before = Slips.Stock("S001", "W01", "I0001");
             Driver.Ui(() =>
             {
@@ -140,7 +142,7 @@ namespace Tests
             });
             DataRow bill = Slips.Query("SELECT BillNo, BillSection, State, Warehouse_CODE, ReasonCode FROM InventoryTrans ORDER BY BillNo DESC LIMIT 1").Rows[0];
             Assert.Equal(new object[] { "A", "C", "W01", "E01" }, new[] { "BillSection", "State", "Warehouse_CODE", "ReasonCode" }.Select(c => bill[c]));
-            Assert.Equal(new[] { "I0001" }, Slips.Query("SELECT Item_CODE FROM InventoryTransDetail WHERE BillNo = @p0", bill["BillNo"]).Rows.Cast<DataRow>().Select(r => (string)r[0]));
+            Assert.Equal(new[] { "I0001:I" }, Slips.Query("SELECT Item_CODE, IOType FROM InventoryTransDetail WHERE BillNo = @p0", bill["BillNo"]).Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1]));
             Assert.Equal(12M, Slips.Stock("S001", "W01", "I0001"));
         }
 
@@ -237,9 +239,37 @@ namespace Tests
         }
 
         [Fact]
-        public void A_transfer_to_no_store_the_same_store_or_the_same_warehouse_is_refused()
+        public void A_warehouse_transfer_the_database_refused_is_saved_whole_by_the_next_save()
         {
             Driver.Login();
+            Slips.Query("CREATE TRIGGER bs_test_refuse BEFORE INSERT ON InventoryTransDetail FOR EACH ROW SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'refused'");
+            try
+            {
+                Driver.Ui(() =>
+                {
+                    frmInventoryMoveDetailOutAddon form = Slips.Open<frmInventoryMoveDetailOutAddon>("I");
+                    Driver.Field<UOptionBox>(form, "optWareHouse").Checked = true;
+                    Driver.Field<ucQuickFindWarehouse>(form, "ucWarehouse").WarehouseCode = "W01";
+                    Driver.Field<ucQuickFindWarehouse>(form, "ucAfterWarehouse").WarehouseCode = "W02";
+                    Driver.Click(form, "출고");
+                    Assert.Equal(new[] { "refused" }, UMessageBox.Shown);
+                    Slips.Query("DROP TRIGGER bs_test_refuse");
+                    Driver.Click(form, "출고");
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                });
+            }
+            finally
+            {
+                Slips.Query("DROP TRIGGER IF EXISTS bs_test_refuse");
+            }
+            Assert.Equal(new[] { "I0001:0:12", "I0002:0:5" }, Slips.Query("SELECT Item_CODE, CheckInventory, ApplyQty FROM InventoryTransDetail WHERE BillNo = @p0 ORDER BY SNO", LastBill()["BillNo"]).Rows.Cast<DataRow>().Select(r => string.Format("{0}:{1:0.##}:{2:0.##}", r[0], r[1], r[2])));
+        }
+
+        [Fact]
+        public void A_transfer_to_no_store_the_same_store_or_the_same_warehouse_or_with_no_quantity_is_refused()
+        {
+            Driver.Login();
+            int bills = Slips.Query("SELECT BillNo FROM InventoryTrans").Rows.Count;
             Driver.Ui(() =>
             {
                 frmInventoryMoveDetailOutAddon form = Slips.Open<frmInventoryMoveDetailOutAddon>("I");
@@ -250,9 +280,15 @@ namespace Tests
                 Driver.Field<UOptionBox>(form, "optWareHouse").Checked = true;
                 Driver.Field<ucQuickFindWarehouse>(form, "ucAfterWarehouse").WarehouseCode = "W01";
                 Driver.Click(form, "출고");
+                // Every quantity 0: nothing to send.
+                Driver.Field<ucQuickFindWarehouse>(form, "ucAfterWarehouse").WarehouseCode = "W02";
+                Slips.Edit(form, 0, "CheckInventory", "0");
+                Slips.Edit(form, 1, "CheckInventory", "0");
+                Driver.Click(form, "출고");
                 form.Close();
             });
-            Assert.Equal(new[] { "6435", "6586", "6585" }, UMessageBox.Shown);
+            Assert.Equal(new[] { "6435", "6586", "6585", LanguageCode.LANGUAGE_EMPTY_BILLDATA }, UMessageBox.Shown);
+            Assert.Equal(bills, Slips.Query("SELECT BillNo FROM InventoryTrans").Rows.Count);
         }
     }
 }

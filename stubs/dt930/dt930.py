@@ -9,7 +9,7 @@ It creates a pty pair, puts the slave side in raw mode without echo and makes LI
 the slave device (replacing an old link), so the form's port name can be LINK. (Mono needs the
 modem-lines stand-in to open a pty: LD_PRELOAD=stubs/dt930/bin/libmodemlines.so, see ./build.)
 Start it before the form opens the port: under Mono, the form's ReadExisting waits ReadTimeout
-(500 ms) for data and then throws TimeoutException, which quietly ends the form's receive loop.
+(500 ms) for data and then throws TimeoutException, which ends the form's receive with an error.
 
 Protocol, as the form expects it:
   terminal -> ENQ (0x05), repeated about every half second (0.4 s) until the first request
@@ -43,7 +43,7 @@ import tty
 ENQ, STX, ACK, ETX, EOT = b"\x05", b"\x02", b"\x06", b"\x03", b"\x04"
 # Seconds between ENQs until the first request: "every half second", kept a little under 0.5 s
 # because under Mono the form's ReadExisting waits at most ReadTimeout (500 ms) for data and then
-# throws TimeoutException, which silently ends the form's receive loop.
+# throws TimeoutException, which ends the form's receive with an error.
 ENQ_INTERVAL = 0.4
 EOT_LINGER = 0.3            # seconds to stay after EOT once the form has read everything
 EOT_DRAIN_MAX = 5.0         # longest wait for the form to read what was sent before exiting
