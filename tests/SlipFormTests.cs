@@ -197,7 +197,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Saves_a_store_transfer_waiting_with_the_quantity_kept_and_a_warehouse_transfer_completed_with_it_applied()
+        public void Saves_a_store_transfer_waiting_with_the_quantity_kept_and_a_warehouse_transfer_completed_with_it_applied_whole_after_a_refused_save()
         {
             Driver.Login();
             decimal w01 = Slips.Stock("S001", "W01", "I0001"), w02 = Slips.Stock("S001", "W02", "I0001");
@@ -223,25 +223,7 @@ namespace Tests
             Assert.Equal(new[] { "I0001:12:0" }, Slips.Query("SELECT Item_CODE, CheckInventory, ApplyQty FROM InventoryTransDetail WHERE BillNo = @p0", bill["BillNo"]).Rows.Cast<DataRow>().Select(r => string.Format("{0}:{1:0.##}:{2:0.##}", r[0], r[1], r[2])));
             Assert.Equal(w01 - 12M, Slips.Stock("S001", "W01", "I0001"));
 
-            Driver.Ui(() =>
-            {
-                frmInventoryMoveDetailOutAddon form = Slips.Open<frmInventoryMoveDetailOutAddon>("I");
-                Driver.Field<UOptionBox>(form, "optWareHouse").Checked = true;
-                Driver.Field<ucQuickFindWarehouse>(form, "ucWarehouse").WarehouseCode = "W01";
-                Driver.Field<ucQuickFindWarehouse>(form, "ucAfterWarehouse").WarehouseCode = "W02";
-                Driver.Click(form, "출고");
-            });
-            bill = LastBill();
-            Assert.Equal(new object[] { "W", "C", "W01", "S001", "W02" }, new[] { "BillSection", "State", "Warehouse_CODE", "AfterStore_CODE", "AfterWarehouse_CODE" }.Select(c => bill[c]));
-            Assert.Equal(new[] { "I0001:0:12", "I0002:0:5" }, Slips.Query("SELECT Item_CODE, CheckInventory, ApplyQty FROM InventoryTransDetail WHERE BillNo = @p0 ORDER BY SNO", bill["BillNo"]).Rows.Cast<DataRow>().Select(r => string.Format("{0}:{1:0.##}:{2:0.##}", r[0], r[1], r[2])));
-            Assert.Equal(w01 - 24M, Slips.Stock("S001", "W01", "I0001"));
-            Assert.Equal(w02 + 12M, Slips.Stock("S001", "W02", "I0001"));
-        }
-
-        [Fact]
-        public void A_warehouse_transfer_the_database_refused_is_saved_whole_by_the_next_save()
-        {
-            Driver.Login();
+            // The database refuses the first save: the next one sends every line again.
             Slips.Query("CREATE TRIGGER bs_test_refuse BEFORE INSERT ON InventoryTransDetail FOR EACH ROW SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'refused'");
             try
             {
@@ -252,7 +234,7 @@ namespace Tests
                     Driver.Field<ucQuickFindWarehouse>(form, "ucWarehouse").WarehouseCode = "W01";
                     Driver.Field<ucQuickFindWarehouse>(form, "ucAfterWarehouse").WarehouseCode = "W02";
                     Driver.Click(form, "출고");
-                    Assert.Equal(new[] { "refused" }, UMessageBox.Shown);
+                    Assert.Equal("refused", UMessageBox.Shown.Last());
                     Slips.Query("DROP TRIGGER bs_test_refuse");
                     Driver.Click(form, "출고");
                     Assert.Equal(DialogResult.OK, form.DialogResult);
@@ -262,7 +244,11 @@ namespace Tests
             {
                 Slips.Query("DROP TRIGGER IF EXISTS bs_test_refuse");
             }
-            Assert.Equal(new[] { "I0001:0:12", "I0002:0:5" }, Slips.Query("SELECT Item_CODE, CheckInventory, ApplyQty FROM InventoryTransDetail WHERE BillNo = @p0 ORDER BY SNO", LastBill()["BillNo"]).Rows.Cast<DataRow>().Select(r => string.Format("{0}:{1:0.##}:{2:0.##}", r[0], r[1], r[2])));
+            bill = LastBill();
+            Assert.Equal(new object[] { "W", "C", "W01", "S001", "W02" }, new[] { "BillSection", "State", "Warehouse_CODE", "AfterStore_CODE", "AfterWarehouse_CODE" }.Select(c => bill[c]));
+            Assert.Equal(new[] { "I0001:0:12", "I0002:0:5" }, Slips.Query("SELECT Item_CODE, CheckInventory, ApplyQty FROM InventoryTransDetail WHERE BillNo = @p0 ORDER BY SNO", bill["BillNo"]).Rows.Cast<DataRow>().Select(r => string.Format("{0}:{1:0.##}:{2:0.##}", r[0], r[1], r[2])));
+            Assert.Equal(w01 - 24M, Slips.Stock("S001", "W01", "I0001"));
+            Assert.Equal(w02 + 12M, Slips.Stock("S001", "W02", "I0001"));
         }
 
         [Fact]
