@@ -233,8 +233,10 @@ namespace Addon.BatchScanner
                 catch
                 {
                     // A warehouse transfer moved the quantities to ApplyQty above; they go back
-                    // to the grid's column so that the next save sends them again.
+                    // to the grid's column so that the next save sends them again. The grid is
+                    // bound again because the zero-quantity rows have left the list under it.
                     if (optWareHouse.Checked) m_InventoryTrans.InventoryTransDetailList.ForEach(p => p.CheckInventory = p.ApplyQty);
+                    gridList.DataBinding(new BindingList<InventoryTransDetail>(m_InventoryTrans.InventoryTransDetailList));
                     throw;
                 }
                 UMessageBox.SaveOKMessage();

@@ -80,9 +80,9 @@ namespace Addon.BatchScanner
                 // 42".
                 gvList.ShowGrandTotal(colBarcode, DevExpress.Data.SummaryItemType.Count, string.Format("Count : {{0:{0}}}", 0));
                 // Money totals use the amount precision instead of the quantity precision.
-                gvList.ShowGrandTotal(colAmount, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", Retail.Object.LoginSystem.Instance.AmountPointCount));
-                gvList.ShowGrandTotal(colTax, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", Retail.Object.LoginSystem.Instance.AmountPointCount));
-                gvList.ShowGrandTotal(colTotalAmount, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", Retail.Object.LoginSystem.Instance.AmountPointCount));
+                gvList.ShowGrandTotal(colAmount, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:N{0}}}", Retail.Object.LoginSystem.Instance.AmountPointCount));
+                gvList.ShowGrandTotal(colTax, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:N{0}}}", Retail.Object.LoginSystem.Instance.AmountPointCount));
+                gvList.ShowGrandTotal(colTotalAmount, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:N{0}}}", Retail.Object.LoginSystem.Instance.AmountPointCount));
                 gvList.OptionsView.ShowFooter = true;
 
 

@@ -253,7 +253,7 @@ namespace Addon.BatchScanner
 							this.ucAfterStore.Focus();
 							throw new JalvaNiaException(LoginLanguage.Instance.GetValue("6435"));
 						}
-						if (this.optStore.Checked && this.ucAfterStore.CustomerCode == this.m_StoreCode)
+						if (this.optStore.Checked && this.ucAfterStore.CustomerCode == this.ucCommandBarExt1.StoreCode)
 						{
 							this.ucAfterStore.Focus();
 							throw new JalvaNiaException(LoginLanguage.Instance.GetValue("6586"));

@@ -188,8 +188,12 @@ namespace Tests
                 UForm form = Open("T");
                 Driver.Click(form, Refresh);
                 Driver.Field<ucQuickFindWarehouse>(form, "ucWarehouse").WarehouseCode = "W01";
-                Driver.Field<ucCustomerSearch>(form, "ucAfterStore").SetObjectValue("S002", "강남점");
+                // The form's own store is refused as the receiving store.
+                Driver.Field<ucCustomerSearch>(form, "ucAfterStore").SetObjectValue("S001", "본점");
                 Tick(form, "T", "I0003", "I0005");
+                Driver.Click(form, Save);
+                Assert.Equal("6586", UMessageBox.Shown.Last());
+                Driver.Field<ucCustomerSearch>(form, "ucAfterStore").SetObjectValue("S002", "강남점");
                 Driver.Click(form, Save);
                 Assert.DoesNotContain(5, Scans());
                 DataRow moved = Slips.Query("SELECT BillNo, BillSection, State, AfterStore_CODE FROM InventoryTrans ORDER BY BillNo DESC LIMIT 1").Rows[0];

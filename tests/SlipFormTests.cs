@@ -233,8 +233,11 @@ namespace Tests
                     Driver.Field<UOptionBox>(form, "optWareHouse").Checked = true;
                     Driver.Field<ucQuickFindWarehouse>(form, "ucWarehouse").WarehouseCode = "W01";
                     Driver.Field<ucQuickFindWarehouse>(form, "ucAfterWarehouse").WarehouseCode = "W02";
+                    Slips.Edit(form, 1, "CheckInventory", "0");
                     Driver.Click(form, "출고");
                     Assert.Equal("refused", UMessageBox.Shown.Last());
+                    // The zero line left the list: the grid shows the lines that are left.
+                    Assert.Equal(new object[] { "8801000000012" }, Slips.Grid(form).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Barcode"].Value));
                     Slips.Query("DROP TRIGGER bs_test_refuse");
                     Driver.Click(form, "출고");
                     Assert.Equal(DialogResult.OK, form.DialogResult);
@@ -246,7 +249,7 @@ namespace Tests
             }
             bill = LastBill();
             Assert.Equal(new object[] { "W", "C", "W01", "S001", "W02" }, new[] { "BillSection", "State", "Warehouse_CODE", "AfterStore_CODE", "AfterWarehouse_CODE" }.Select(c => bill[c]));
-            Assert.Equal(new[] { "I0001:0:12", "I0002:0:5" }, Slips.Query("SELECT Item_CODE, CheckInventory, ApplyQty FROM InventoryTransDetail WHERE BillNo = @p0 ORDER BY SNO", bill["BillNo"]).Rows.Cast<DataRow>().Select(r => string.Format("{0}:{1:0.##}:{2:0.##}", r[0], r[1], r[2])));
+            Assert.Equal(new[] { "I0001:0:12" }, Slips.Query("SELECT Item_CODE, CheckInventory, ApplyQty FROM InventoryTransDetail WHERE BillNo = @p0 ORDER BY SNO", bill["BillNo"]).Rows.Cast<DataRow>().Select(r => string.Format("{0}:{1:0.##}:{2:0.##}", r[0], r[1], r[2])));
             Assert.Equal(w01 - 24M, Slips.Stock("S001", "W01", "I0001"));
             Assert.Equal(w02 + 12M, Slips.Stock("S001", "W02", "I0001"));
         }

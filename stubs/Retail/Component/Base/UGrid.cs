@@ -168,8 +168,12 @@ namespace Retail.Component.Base
         public void DataBinding(object dataSource)
         {
             DataSource = dataSource;
-            // The cursor goes to the first row first: the new list may be shorter.
-            m_BindingSource.Position = 0;
+            // The cursor goes to the first row first: the new list may be shorter. A list that
+            // shrank under the grid has no current row left to leave: the grid lets it go.
+            if (m_BindingSource.Position < m_BindingSource.Count)
+                m_BindingSource.Position = 0;
+            else
+                m_Grid.DataSource = null;
             // Columns rebuilt only when the shown ones change: rebuilt while scrolled sideways, Mono's grid fails to paint.
             if (!MainView.ShownColumns().SequenceEqual(m_Shown))
                 BuildColumns();
