@@ -223,7 +223,7 @@ namespace Tests
             Assert.Equal(new[] { "I0001:12:0" }, Slips.Query("SELECT Item_CODE, CheckInventory, ApplyQty FROM InventoryTransDetail WHERE BillNo = @p0", bill["BillNo"]).Rows.Cast<DataRow>().Select(r => string.Format("{0}:{1:0.##}:{2:0.##}", r[0], r[1], r[2])));
             Assert.Equal(w01 - 12M, Slips.Stock("S001", "W01", "I0001"));
 
-            // The database refuses the first save: the next one sends every line again.
+            // The database refuses the first save: the next one sends every line with a quantity again.
             Slips.Query("CREATE TRIGGER bs_test_refuse BEFORE INSERT ON InventoryTransDetail FOR EACH ROW SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'refused'");
             try
             {
