@@ -707,10 +707,10 @@ namespace Addon.BatchScanner
 			this.cboReason.TagExtend = null;
 			this.cboReason.TagInfomation1 = null;
 			this.cboReason.TagInfomation2 = null;
-			this.InitializeComponentPart2();
-			this.InitializeComponentPart3();
-			this.InitializeComponentPart4();
-			this.InitializeComponentPart5();
+			this.InitializeComponentPanels();
+			this.InitializeComponentPurchaseTransferTabs();
+			this.InitializeComponentStockCountPriceTabs();
+			this.InitializeComponentPriceColumns();
 		}
 	}
 }

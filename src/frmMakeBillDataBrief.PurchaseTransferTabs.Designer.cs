@@ -2,7 +2,7 @@ namespace Addon.BatchScanner
 {
     public partial class frmMakeBillDataBrief : Retail.Component.Base.UForm
     {
-        private void InitializeComponentPart3()
+        private void InitializeComponentPurchaseTransferTabs()
         {
             DevExpress.XtraGrid.StyleFormatCondition styleFormatCondition1 = new DevExpress.XtraGrid.StyleFormatCondition();
 

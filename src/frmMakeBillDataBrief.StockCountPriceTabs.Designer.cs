@@ -4,7 +4,7 @@ namespace Addon.BatchScanner
 {
 	partial class frmMakeBillDataBrief
 	{
-		private void InitializeComponentPart4()
+		private void InitializeComponentStockCountPriceTabs()
 		{
             DevExpress.XtraGrid.StyleFormatCondition styleFormatCondition1 = new DevExpress.XtraGrid.StyleFormatCondition();
             DevExpress.XtraGrid.StyleFormatCondition styleFormatCondition2 = new DevExpress.XtraGrid.StyleFormatCondition();

@@ -17,7 +17,7 @@ namespace Addon.BatchScanner
         /// Configures the fifth results grid's columns, then ends initialization and resumes layout
         /// for the form's controls.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeComponentPriceColumns()
         {
             //
             // gridBand5
