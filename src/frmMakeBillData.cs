@@ -161,7 +161,7 @@ namespace Addon.BatchScanner
             {
                 var btnSearchItem = gvList.AddUserDefineMenu(LoginLanguage.Instance.GetValue("3228"), (Image)ImageMenu.Find_Icon);
                 // This menu entry opens the item search, the same as a double click on a row.
-                btnSearchItem.Click += new EventHandler(subSaveExcel_Click);
+                btnSearchItem.Click += new EventHandler(subSearchItem_Click);
             }
             catch
             {
@@ -700,8 +700,8 @@ namespace Addon.BatchScanner
         {
             try
             {
-                UGridViewCheckHeader uGridView = sender as UGridViewCheckHeader;
-                if (uGridView == null)
+                UGridViewCheckHeader checkHeader = sender as UGridViewCheckHeader;
+                if (checkHeader == null)
                 {
                     return;
                 }
@@ -713,7 +713,7 @@ namespace Addon.BatchScanner
                 // counted by SaveValidate and DeleteData.
                 for (int i = 0; i < gvList.RowCount; i++)
                 {
-                    gvList.SetRowCellValue(i, colCheckRow, uGridView.Checked);
+                    gvList.SetRowCellValue(i, colCheckRow, checkHeader.Checked);
                 }
                 gvList.RefreshData();
             }
@@ -723,7 +723,7 @@ namespace Addon.BatchScanner
             }
         }
         #endregion ---- 각종 Event -----
-        private void subSaveExcel_Click(object sender, EventArgs e)
+        private void subSearchItem_Click(object sender, EventArgs e)
         {
             try
             {

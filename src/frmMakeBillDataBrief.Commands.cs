@@ -75,8 +75,8 @@ namespace Addon.BatchScanner
 					// An exact single match opens the item picker with no prefilled text; zero or
 					// several matches prefill it with the barcode so the user picks from the
 					// candidates.
-					string controlTextReal = (batchTerminalExtend.MatchCount != 1) ? batchTerminalExtend.Barcode : string.Empty;
-					list = (frmHelpItemSelect.SearchObject(this.ucCommandBarExt1.StoreCode, false, controlTextReal) as List<Item>);
+					string searchText = (batchTerminalExtend.MatchCount != 1) ? batchTerminalExtend.Barcode : string.Empty;
+					list = (frmHelpItemSelect.SearchObject(this.ucCommandBarExt1.StoreCode, false, searchText) as List<Item>);
 					if (list == null || list.Count == 0)
 					{
 						return;
@@ -146,19 +146,19 @@ namespace Addon.BatchScanner
 		{
 			try
 			{
-				string text = string.Empty;
+				string serialNoParam = string.Empty;
 				foreach (BatchTerminalExtend current in this.m_BatchTerminalExtendList)
 				{
 					if (current.CheckRow)
 					{
-						text += string.Format("{0},", current.SerialNo);
+						serialNoParam += string.Format("{0},", current.SerialNo);
 					}
 				}
-				if (!(text == string.Empty))
+				if (!(serialNoParam == string.Empty))
 				{
 					if (!ismessage || UMessageBox.QuestionMessage("6075", "1540"))
 					{
-						CommandParameter commandParameter = new DLBatchTerminal().sp_BatchTerminal_DeleteParam(text);
+						CommandParameter commandParameter = new DLBatchTerminal().sp_BatchTerminal_DeleteParam(serialNoParam);
 						new CDataLayerBase(this.IAccessLayer).ExecProc(ref commandParameter);
 						if (ismessage)
 						{
@@ -191,8 +191,7 @@ namespace Addon.BatchScanner
 				{
 					if (p.CheckRow)
 					{
-						int num = checkCount;
-						checkCount = num + 1;
+						checkCount++;
 					}
 				});
 				if (checkCount == 0)
@@ -203,10 +202,10 @@ namespace Addon.BatchScanner
 				{
 					throw new JalvaNiaException(LoginLanguage.Instance.GetValue("6947"));
 				}
-				string a;
-				if ((a = ConvertUtil.Instance.ToString(this.cboBussinessType.Value)) != null)
+				string bussinessType;
+				if ((bussinessType = ConvertUtil.Instance.ToString(this.cboBussinessType.Value)) != null)
 				{
-					if (a == "I")
+					if (bussinessType == "I")
 					{
 						if (this.gvList.RowCount == 0)
 						{
@@ -234,7 +233,7 @@ namespace Addon.BatchScanner
 						});
 						return;
 					}
-					if (a == "T")
+					if (bussinessType == "T")
 					{
 						if (this.gvList1.RowCount == 0)
 						{
@@ -278,7 +277,7 @@ namespace Addon.BatchScanner
 						});
 						return;
 					}
-					if (a == "T1")
+					if (bussinessType == "T1")
 					{
 						if (this.gvList2.RowCount == 0)
 						{
@@ -294,7 +293,7 @@ namespace Addon.BatchScanner
 						});
 						return;
 					}
-					if (a == "S")
+					if (bussinessType == "S")
 					{
 						if (this.gvList3.RowCount == 0)
 						{
@@ -320,7 +319,7 @@ namespace Addon.BatchScanner
 						});
 						return;
 					}
-					if (a == "P")
+					if (bussinessType == "P")
 					{
 						if (this.gvList4.RowCount == 0)
 						{

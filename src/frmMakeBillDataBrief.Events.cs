@@ -87,12 +87,11 @@ namespace Addon.BatchScanner
         }
         #endregion
 
-        #region 保存到Excel
-        private void subSaveExcel_Click(object sender, EventArgs e)
+        #region 查找商品
+        private void subSearchItem_Click(object sender, EventArgs e)
         {
             try
             {
-                // The save-to-Excel action only calls SearchItem here.
                 this.SearchItem();
             }
             catch (Exception ex)
@@ -174,7 +173,7 @@ namespace Addon.BatchScanner
                 string l_strItemCode = ConvertUtil.Instance.ToString(l_UGridView.GetFocusedRowCellValue("Item_CODE"));
                 string l_strVendorName = ConvertUtil.Instance.ToString(l_UGridView.GetFocusedRowCellValue("Vendor_Name"));
                 // A row with no item code does not open the supplier swap; the double-click
-                // reloads the list instead.
+                // opens the item search instead.
                 if (l_strItemCode == "")
                 {
                     this.SearchItem();

@@ -121,28 +121,28 @@ namespace Addon.BatchScanner
             {
                 // When the business type matches no case, the handler is attached to this item,
                 // which was never added to any grid menu.
-                ToolStripMenuItem menuSaveExcel = new ToolStripMenuItem();
+                ToolStripMenuItem menuSearchItem = new ToolStripMenuItem();
                 switch (ConvertUtil.Instance.ToString(cboBussinessType.Value))
                 {
                     case "I":
                         // The same resource key labels the menu on every grid. Only the view that
                         // receives the menu differs.
-                        menuSaveExcel = gvList.AddUserDefineMenu(LoginLanguage.Instance.GetValue("3228"), ImageMenu.Find_Icon);
+                        menuSearchItem = gvList.AddUserDefineMenu(LoginLanguage.Instance.GetValue("3228"), ImageMenu.Find_Icon);
                         break;
                     case "T":
-                        menuSaveExcel = gvList1.AddUserDefineMenu(LoginLanguage.Instance.GetValue("3228"), ImageMenu.Find_Icon);
+                        menuSearchItem = gvList1.AddUserDefineMenu(LoginLanguage.Instance.GetValue("3228"), ImageMenu.Find_Icon);
                         break;
                     case "T1":
-                        menuSaveExcel = gvList2.AddUserDefineMenu(LoginLanguage.Instance.GetValue("3228"), ImageMenu.Find_Icon);
+                        menuSearchItem = gvList2.AddUserDefineMenu(LoginLanguage.Instance.GetValue("3228"), ImageMenu.Find_Icon);
                         break;
                     case "S":
-                        menuSaveExcel = gvList3.AddUserDefineMenu(LoginLanguage.Instance.GetValue("3228"), ImageMenu.Find_Icon);
+                        menuSearchItem = gvList3.AddUserDefineMenu(LoginLanguage.Instance.GetValue("3228"), ImageMenu.Find_Icon);
                         break;
                     case "P":
-                        menuSaveExcel = gvList4.AddUserDefineMenu(LoginLanguage.Instance.GetValue("3228"), ImageMenu.Find_Icon);
+                        menuSearchItem = gvList4.AddUserDefineMenu(LoginLanguage.Instance.GetValue("3228"), ImageMenu.Find_Icon);
                         break;
                 }
-                menuSaveExcel.Click += subSaveExcel_Click;
+                menuSearchItem.Click += subSearchItem_Click;
             }
             catch { throw; }
         }
@@ -229,7 +229,7 @@ namespace Addon.BatchScanner
                 switch (bs)
                 {
                     case "I": //Kiểm kê
-                        // Only the stock count type gets amount and tax computed per row before
+                        // Only the purchase type gets amount and tax computed per row before
                         // binding. The other types bind the rows as loaded.
                         foreach (BatchTerminalExtend btExtend in m_BatchTerminalExtendList)
                         {
@@ -270,14 +270,13 @@ namespace Addon.BatchScanner
                                     //Lấy những sản phẩm không có trong máy scan
                                     if (m_BatchTerminalExtendList.FindAll(p => p.Item_CODE == p.Item_CODE).Count != 0)
                                     {
-                                        List<BatchTerminalExtend> batchTerminalExtendList = m_BatchTerminalExtendList;
                                         // New rows continue numbering after the existing ones.
                                         // With 5 scanned rows, the first added item gets INO 6.
-                                        int count = batchTerminalExtendList.FindAll(p => p.Item_CODE == p.Item_CODE).Count;
+                                        int count = m_BatchTerminalExtendList.FindAll(p => p.Item_CODE == p.Item_CODE).Count;
                                         foreach (InventoryTransDetail p in invList)
                                         {
                                             //Nếu không tìm thấy mới thực hiện thêm vào danh sách
-                                            if (batchTerminalExtendList.FindAll(b => b.Item_CODE == p.Item_CODE).Count == 0)
+                                            if (m_BatchTerminalExtendList.FindAll(b => b.Item_CODE == p.Item_CODE).Count == 0)
                                             {
                                                 BatchTerminalExtend tmp = new BatchTerminalExtend();
                                                 count++;
@@ -370,7 +369,7 @@ namespace Addon.BatchScanner
                         uLabel4.Visible = false;
                         cboReason.Visible = false;
                         // Visibility is reset to false at the start of ClearData, so this button
-                        // is shown only for the stock count type.
+                        // is shown only for the purchase type.
                         ucCommandBarExt1.UserButton1.Visible = true;
                         colCurrencyAmt.Visible = false;
                         uTabControl1.SelectedTabPageIndex = 0;
