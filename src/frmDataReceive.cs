@@ -265,7 +265,7 @@ namespace Addon.BatchScanner
                 cboBussinessType.MovebyValue(m_BatchTerminalList[0].BussinessType);
                 // The combo can be changed only when the received type is "M"; any other type
                 // stays locked to what the terminal sent.
-                cboBussinessType.Enabled = (ConvertUtil.Instance.ToString(cboBussinessType.EditValue) == "M") ? true : false;
+                cboBussinessType.Enabled = ConvertUtil.Instance.ToString(cboBussinessType.EditValue) == BatchTerminal.UnitCodeBussinessType.NoTypeData.Value;
                 ExportExcel();
             }
             catch (Exception)
@@ -361,11 +361,7 @@ namespace Addon.BatchScanner
                 gridList.DataClear();
 
                 string filepath = string.Empty;
-                OpenFileDialog dr = new OpenFileDialog();
-                dr.FileName = "*.xls";
-                dr.Filter = ("Excel File (*.xls) | *.xls|All files (*.*)|*.*");
-
-                using (OpenFileDialog dialog = dr)
+                using (OpenFileDialog dialog = new OpenFileDialog() { FileName = "*.xls", Filter = "Excel File (*.xls) | *.xls|All files (*.*)|*.*" })
                 {
                     if (dialog.ShowDialog() != DialogResult.OK) return;
 
@@ -409,7 +405,7 @@ namespace Addon.BatchScanner
 
                 gridList.DataBinding(m_BatchTerminalList);
                 cboBussinessType.MovebyValue(m_BatchTerminalList[0].BussinessType);
-                cboBussinessType.Enabled = (ConvertUtil.Instance.ToString(cboBussinessType.EditValue) == "M") ? true : false;
+                cboBussinessType.Enabled = ConvertUtil.Instance.ToString(cboBussinessType.EditValue) == BatchTerminal.UnitCodeBussinessType.NoTypeData.Value;
 
             }
             catch (System.Exception)

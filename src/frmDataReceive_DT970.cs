@@ -111,8 +111,8 @@ namespace Addon.BatchScanner
         {
             try
             {
-                gvList.AddUserDefineMenu(LoginLanguage.Instance.GetValue("2157"), (Image)ImageMenu.Excel_Icon).Click += new EventHandler(subSaveExcel_Click);     // 2157 엑셀저장
-                gvList.AddUserDefineMenu(LoginLanguage.Instance.GetValue("6558"), (Image)ImageMenu.Excel_Icon).Click += new EventHandler(subLoadExcel_Click);     // 6558 엑셀읽기                
+                gvList.AddUserDefineMenu(LoginLanguage.Instance.GetValue("2157"), ImageMenu.Excel_Icon).Click += new EventHandler(subSaveExcel_Click);     // 2157 엑셀저장
+                gvList.AddUserDefineMenu(LoginLanguage.Instance.GetValue("6558"), ImageMenu.Excel_Icon).Click += new EventHandler(subLoadExcel_Click);     // 6558 엑셀읽기                
             }
             catch
             {
@@ -433,28 +433,28 @@ namespace Addon.BatchScanner
                 // Lines are split on CRLF only. A file with bare LF endings comes through as one
                 // long line.
                 string[] ss = { "\r\n" };
-                string[] sssGet = s.Split(ss, StringSplitOptions.None);
+                string[] lines = s.Split(ss, StringSplitOptions.None);
 
                 // Clears again after the caller's clear, so OpenFile alone always replaces the
                 // list and never appends to it.
                 m_BatchTerminalList.Clear();
 
-                for (int i = 0; i < sssGet.Length; i++)
+                for (int i = 0; i < lines.Length; i++)
                 {
-                    if (sssGet[i].Trim().Length > 0)
+                    if (lines[i].Trim().Length > 0)
                     {
                         // Fixed-column slice of the scan line: characters 17–32 (16 chars) are the
                         // barcode and 1–16 the vendor code. A non-blank line shorter than 33
                         // characters makes Substring throw, which aborts the whole file; no rows
                         // are kept because binding happens only after the loop.
-                        List<Item> listItem = new Retail.DataLayer.DLItem().GetDataByBarcode(LoginStore.Instance.Store_CODE, sssGet[i].Substring(17, 16).Trim()) as List<Retail.Object.Item>;
+                        List<Item> listItem = new Retail.DataLayer.DLItem().GetDataByBarcode(LoginStore.Instance.Store_CODE, lines[i].Substring(17, 16).Trim()) as List<Retail.Object.Item>;
 
                         BatchTerminal batchTerminal = new BatchTerminal();
 
                         // INO is the zero-based line index in the file, blank lines included.
                         // After a skipped blank line the numbers are therefore not consecutive.
                         batchTerminal.INO = i;
-                        batchTerminal.Barcode = sssGet[i].Substring(17, 16).Trim();
+                        batchTerminal.Barcode = lines[i].Substring(17, 16).Trim();
                         // Only the first lookup match is used. When nothing matches, the row still
                         // goes in with an empty item code and zero price, so unknown barcodes are
                         // shown rather than dropped.
@@ -471,16 +471,16 @@ namespace Addon.BatchScanner
                             batchTerminal.Price = decimal.Zero;
                         }
 
-                        batchTerminal.Vendor_CODE = sssGet[i].Substring(1, 16).Trim();
-                        batchTerminal.ProcessString = sssGet[i].ToString();
+                        batchTerminal.Vendor_CODE = lines[i].Substring(1, 16).Trim();
+                        batchTerminal.ProcessString = lines[i];
                         // Quantity is read relative to the line end: 7 characters starting 14 from
                         // the end. For a 60-character line that is characters 46–52, so anything
                         // appended after the quantity field shifts it.
-                        batchTerminal.Quantity = ConvertUtil.Instance.ToDecimal(sssGet[i].Substring(sssGet[i].Length - 14, 7).Trim());
+                        batchTerminal.Quantity = ConvertUtil.Instance.ToDecimal(lines[i].Substring(lines[i].Length - 14, 7).Trim());
                         // The first character of each line is stored as the business type. In this
                         // path the combo value is set by the caller from the file name, and
                         // SaveData later overwrites every row's type with the combo value.
-                        batchTerminal.BussinessType = sssGet[i].Substring(0, 1).Trim();
+                        batchTerminal.BussinessType = lines[i].Substring(0, 1).Trim();
 
                         //2. 수신문자열 리스트에 추가한다.
                         m_BatchTerminalList.Add(batchTerminal);
@@ -524,7 +524,7 @@ namespace Addon.BatchScanner
                 cboBussinessType.MovebyValue(m_BatchTerminalList[0].BussinessType);
                 // The combo can be edited only when the received type is "M". For any other type
                 // it stays locked to what the data says.
-                cboBussinessType.Enabled = ConvertUtil.Instance.ToString(cboBussinessType.EditValue) == "M";
+                cboBussinessType.Enabled = ConvertUtil.Instance.ToString(cboBussinessType.EditValue) == BatchTerminal.UnitCodeBussinessType.NoTypeData.Value;
 
                 #region 2017.08.24 자료수신 후 엑셀파일 자동저장
                 // Runs after binding because the export writes out the grid view, not the list.
@@ -632,7 +632,7 @@ namespace Addon.BatchScanner
                 // return above.
                 UWaitMessageBoxThread.Show(LoginLanguage.Instance.GetValue("5127"), false, false);
 
-                DataTable dataTable = (DataTable)FileUtil.Instance.ImportExcel(s);
+                DataTable dataTable = FileUtil.Instance.ImportExcel(s);
 
                 // Returns before binding, so the grid stays empty because of the clear above. The
                 // wait box is still closed by the finally block.
@@ -670,7 +670,7 @@ namespace Addon.BatchScanner
                 if (m_BatchTerminalList.Count == 0) return;
 
                 cboBussinessType.MovebyValue(m_BatchTerminalList[0].BussinessType);
-                cboBussinessType.Enabled = ConvertUtil.Instance.ToString(cboBussinessType.EditValue) == "M";
+                cboBussinessType.Enabled = ConvertUtil.Instance.ToString(cboBussinessType.EditValue) == BatchTerminal.UnitCodeBussinessType.NoTypeData.Value;
             }
             catch
             {
@@ -736,7 +736,7 @@ namespace Addon.BatchScanner
             {
                 #region 입력자료세팅
                 string bType = ConvertUtil.Instance.ToString(cboBussinessType.EditValue);
-                string sTCode = ConvertUtil.Instance.ToString(ucCommandBarExt1.StoreCode);
+                string storeCode = ConvertUtil.Instance.ToString(ucCommandBarExt1.StoreCode);
 
                 // Screen values are stamped onto every row just before saving, so per-row types
                 // from the file or Excel are overwritten. All rows are marked Insert, which means
@@ -744,7 +744,7 @@ namespace Addon.BatchScanner
                 m_BatchTerminalList.ForEach(p =>
                 {
                     //매장코드
-                    p.Store_CODE = sTCode;
+                    p.Store_CODE = storeCode;
                     //전표구분코드
                     p.BussinessType = bType;
                     //등록사원코드

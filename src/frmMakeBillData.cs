@@ -159,7 +159,7 @@ namespace Addon.BatchScanner
         {
             try
             {
-                var btnSearchItem = gvList.AddUserDefineMenu(LoginLanguage.Instance.GetValue("3228"), (Image)ImageMenu.Find_Icon);
+                var btnSearchItem = gvList.AddUserDefineMenu(LoginLanguage.Instance.GetValue("3228"), ImageMenu.Find_Icon);
                 // This menu entry opens the item search, the same as a double click on a row.
                 btnSearchItem.Click += new EventHandler(subSearchItem_Click);
             }

@@ -246,12 +246,12 @@ namespace Addon.BatchScanner
                 {
                     if (addfront)
                     {
-                        value = value.PadLeft(length, Convert.ToChar(" "));
+                        value = value.PadLeft(length, ' ');
                     }
 
                     if (addfront == false)
                     {
-                        value = value.PadRight(length, Convert.ToChar(" "));
+                        value = value.PadRight(length, ' ');
                     }
                 }
 
