@@ -53,7 +53,7 @@ namespace Addon.BatchScanner
             this.dtcInventoryTrans = new Retail.Component.Base.UMonthCalender(this.components);
             this.uLabel3 = new Retail.Component.Base.ULabel(this.components);
             this.ucWarehouse = new Retail.Component.Extend.ucQuickFindWarehouse();
-            this.object_4af809be_a774_419d_993b_155a5f06f46a = new Retail.Component.Base.ULayoutTable(this.components);
+            this.warehouseLayout = new Retail.Component.Base.ULayoutTable(this.components);
             this.uLabel2 = new Retail.Component.Base.ULabel(this.components);
             this.cboReason = new Retail.Component.Base.UComboBox(this.components);
             this.rtbMemo = new Retail.Component.Base.URichTextBox(this.components);
@@ -520,7 +520,7 @@ namespace Addon.BatchScanner
             this.ucWarehouse.Appearance.Options.UseFont = true;
             this.uLayoutTable4.SetColumnSpan(this.ucWarehouse, 2);
             this.ucWarehouse.ConnectType = Retail.Component.Extend.ucQuickFindWarehouse.E_ConnectType.NonConnect;
-            this.ucWarehouse.Controls.Add(this.object_4af809be_a774_419d_993b_155a5f06f46a);
+            this.ucWarehouse.Controls.Add(this.warehouseLayout);
             this.ucWarehouse.Count = 0;
             this.ucWarehouse.DesingType = Retail.Component.Extend.ucQuickFindWarehouse.E_DesingType.Original;
             this.ucWarehouse.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -543,25 +543,25 @@ namespace Addon.BatchScanner
             this.ucWarehouse.TabIndex = 2;
             this.ucWarehouse.WarehouseCode = "";
             // 
-            // object_4af809be_a774_419d_993b_155a5f06f46a
+            // warehouseLayout
             // 
-            this.object_4af809be_a774_419d_993b_155a5f06f46a.CausesValidation = false;
-            this.object_4af809be_a774_419d_993b_155a5f06f46a.ColumnCount = 2;
-            this.object_4af809be_a774_419d_993b_155a5f06f46a.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 80F));
-            this.object_4af809be_a774_419d_993b_155a5f06f46a.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.object_4af809be_a774_419d_993b_155a5f06f46a.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.object_4af809be_a774_419d_993b_155a5f06f46a.IsDock = true;
-            this.object_4af809be_a774_419d_993b_155a5f06f46a.IsInitiate = true;
-            this.object_4af809be_a774_419d_993b_155a5f06f46a.Location = new System.Drawing.Point(0, 0);
-            this.object_4af809be_a774_419d_993b_155a5f06f46a.Margin = new System.Windows.Forms.Padding(0);
-            this.object_4af809be_a774_419d_993b_155a5f06f46a.Name = "object_4af809be_a774_419d_993b_155a5f06f46a";
-            this.object_4af809be_a774_419d_993b_155a5f06f46a.RowCount = 1;
-            this.object_4af809be_a774_419d_993b_155a5f06f46a.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.object_4af809be_a774_419d_993b_155a5f06f46a.Size = new System.Drawing.Size(230, 27);
-            this.object_4af809be_a774_419d_993b_155a5f06f46a.TabIndex = 0;
-            this.object_4af809be_a774_419d_993b_155a5f06f46a.TagExtend = null;
-            this.object_4af809be_a774_419d_993b_155a5f06f46a.TagInfomation1 = null;
-            this.object_4af809be_a774_419d_993b_155a5f06f46a.TagInfomation2 = null;
+            this.warehouseLayout.CausesValidation = false;
+            this.warehouseLayout.ColumnCount = 2;
+            this.warehouseLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 80F));
+            this.warehouseLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.warehouseLayout.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.warehouseLayout.IsDock = true;
+            this.warehouseLayout.IsInitiate = true;
+            this.warehouseLayout.Location = new System.Drawing.Point(0, 0);
+            this.warehouseLayout.Margin = new System.Windows.Forms.Padding(0);
+            this.warehouseLayout.Name = "warehouseLayout";
+            this.warehouseLayout.RowCount = 1;
+            this.warehouseLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.warehouseLayout.Size = new System.Drawing.Size(230, 27);
+            this.warehouseLayout.TabIndex = 0;
+            this.warehouseLayout.TagExtend = null;
+            this.warehouseLayout.TagInfomation1 = null;
+            this.warehouseLayout.TagInfomation2 = null;
             // 
             // uLabel2
             // 
@@ -772,7 +772,7 @@ namespace Addon.BatchScanner
         private Retail.Component.Base.UMonthCalender dtcInventoryTrans;
         private Retail.Component.Base.ULabel uLabel3;
         private Retail.Component.Extend.ucQuickFindWarehouse ucWarehouse;
-        private Retail.Component.Base.ULayoutTable object_4af809be_a774_419d_993b_155a5f06f46a;
+        private Retail.Component.Base.ULayoutTable warehouseLayout;
         private Retail.Component.Base.ULabel uLabel2;
         private Retail.Component.Base.UComboBox cboReason;
         private Retail.Component.Extend.ucCommandBarExt ucCommandBarExt1;

@@ -188,8 +188,7 @@ namespace Addon.BatchScanner
                 gridList.DataClear();
 
                 String wareString = ucWarehouse.WarehouseCode;
-                String StoreCD = m_StoreCode;
-                string wSql = ConvertUtil.Instance.ToBoolString(chkApplyAll.Checked);
+                string getOption = ConvertUtil.Instance.ToBoolString(chkApplyAll.Checked);
                 string itemCodeParam = string.Empty;
 
                 // Builds a comma-separated item code list with a trailing comma, such as
@@ -208,7 +207,7 @@ namespace Addon.BatchScanner
                 }
 
                 DLBatchTerminal dlBatchTerminal = new DLBatchTerminal();
-                CommandParameter parameter = dlBatchTerminal.spView_BatchTerminal_InventoryAdjust(StoreCD, wareString, wSql, itemCodeParam, BizUtil.Instance.MakeBillDate(dtcInventoryTrans.DateTime));
+                CommandParameter parameter = dlBatchTerminal.spView_BatchTerminal_InventoryAdjust(m_StoreCode, wareString, getOption, itemCodeParam, BizUtil.Instance.MakeBillDate(dtcInventoryTrans.DateTime));
                 new CDataLayerBase(this.IAccessLayer).GetDataSetProc(ref parameter);
                 // This replaces the detail list, so the scan quantities below are applied to the
                 // new rows only.
@@ -217,13 +216,13 @@ namespace Addon.BatchScanner
                 m_BatchTerminalExtendList.ForEach(p =>
                 {
                     // 상품의 수량을 계산한다.
-                    InventoryTransDetail dr = m_InventoryTrans.InventoryTransDetailList.Find(p1 => p1.Item_CODE == p.Item_CODE);
-                    if (dr != null)
+                    InventoryTransDetail detail = m_InventoryTrans.InventoryTransDetailList.Find(p1 => p1.Item_CODE == p.Item_CODE);
+                    if (detail != null)
                     {
-                        dr.CheckInventory = ((decimal)p.Quantity).ToString();
+                        detail.CheckInventory = p.Quantity.ToString();
                         // The applied quantity is the count minus the carried-over stock, so a
                         // count of 7 against 10 gives -3 and a count of 12 gives 2.
-                        dr.ApplyQty = (ConvertUtil.Instance.ToDecimal(dr.CheckInventory) - ConvertUtil.Instance.ToDecimal(dr.CarryOverInventoryQty)).ToString();
+                        detail.ApplyQty = (ConvertUtil.Instance.ToDecimal(detail.CheckInventory) - ConvertUtil.Instance.ToDecimal(detail.CarryOverInventoryQty)).ToString();
                     }
                 });
 

@@ -202,7 +202,7 @@ namespace Addon.BatchScanner
                     // The edited quantity is captured before CheckInventory is overwritten below,
                     // since the same string feeds either CheckInventory or ApplyQty depending on
                     // the destination.
-                    String CheckInventory = p.CheckInventory;
+                    String quantity = p.CheckInventory;
 
                     p.Store_CODE = m_InventoryTrans.Store_CODE;
                     p.HDATE = m_InventoryTrans.HDATE;
@@ -220,8 +220,8 @@ namespace Addon.BatchScanner
                     // waits for receipt. A warehouse transfer moves it to ApplyQty with
                     // CheckInventory "0" and completes at once. Exactly one of the two carries the
                     // quantity.
-                    p.CheckInventory = optStore.Checked ? CheckInventory : "0";
-                    p.ApplyQty = optWareHouse.Checked ? CheckInventory : "0";
+                    p.CheckInventory = optStore.Checked ? quantity : "0";
+                    p.ApplyQty = optWareHouse.Checked ? quantity : "0";
 
                     p.RowState = E_RowState.Insert;
                 });

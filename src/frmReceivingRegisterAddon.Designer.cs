@@ -64,15 +64,15 @@ namespace Addon.BatchScanner
             this.ucQuickFindWarehouse1 = new Retail.Component.Extend.ucQuickFindWarehouse();
             this.uLabel3 = new Retail.Component.Base.ULabel(this.components);
             this.ucCommandBarExt1 = new Retail.Component.Extend.ucCommandBar();
-            this.object_55e5c511_f4bc_4164_bc5e_5a3168a9c68f = new Retail.Component.Base.ULayoutTable(this.components);
+            this.commandBarLayout = new Retail.Component.Base.ULayoutTable(this.components);
             this.uPanel1 = new Retail.Component.Base.UPanel(this.components);
             this.uLayoutTable8 = new Retail.Component.Base.ULayoutTable(this.components);
             this.uLabel6 = new Retail.Component.Base.ULabel(this.components);
             this.uLabel10 = new Retail.Component.Base.ULabel(this.components);
             this.uLabel11 = new Retail.Component.Base.ULabel(this.components);
             this.ucCurrency1 = new Retail.Component.Extend.ucCurrency();
-            this.object_053d635a_fd2e_4be4_8a18_685710a01238 = new Retail.Component.Base.ULayoutTable(this.components);
-            this.object_ded64fb2_ea8a_4f5c_a06e_a87ce34877a2 = new Retail.Component.Base.ULayoutTable(this.components);
+            this.currencyLayout1 = new Retail.Component.Base.ULayoutTable(this.components);
+            this.currencyLayout2 = new Retail.Component.Base.ULayoutTable(this.components);
             this.uLayoutTable2 = new Retail.Component.Base.ULayoutTable(this.components);
             this.uLabel18 = new Retail.Component.Base.ULabel(this.components);
             this.nudTotal = new Retail.Component.Base.ULabel(this.components);
@@ -685,7 +685,7 @@ namespace Addon.BatchScanner
             this.ucCommandBarExt1.Appearance.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             this.ucCommandBarExt1.Appearance.Options.UseFont = true;
             this.ucCommandBarExt1.BorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.None;
-            this.ucCommandBarExt1.Controls.Add(this.object_55e5c511_f4bc_4164_bc5e_5a3168a9c68f);
+            this.ucCommandBarExt1.Controls.Add(this.commandBarLayout);
             this.ucCommandBarExt1.DeleteButtonImage = ((System.Drawing.Image)(resources.GetObject("ucCommandBarExt1.DeleteButtonImage")));
             this.ucCommandBarExt1.DeleteButtonLanguageCode = "";
             this.ucCommandBarExt1.DeleteButtonText = "삭제(&D)";
@@ -737,24 +737,24 @@ namespace Addon.BatchScanner
             this.ucCommandBarExt1.UserButton4Text = "uButton2";
             this.ucCommandBarExt1.UserButton4Visible = false;
             // 
-            // object_55e5c511_f4bc_4164_bc5e_5a3168a9c68f
+            // commandBarLayout
             // 
-            this.object_55e5c511_f4bc_4164_bc5e_5a3168a9c68f.CausesValidation = false;
-            this.object_55e5c511_f4bc_4164_bc5e_5a3168a9c68f.ColumnCount = 1;
-            this.object_55e5c511_f4bc_4164_bc5e_5a3168a9c68f.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.object_55e5c511_f4bc_4164_bc5e_5a3168a9c68f.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.object_55e5c511_f4bc_4164_bc5e_5a3168a9c68f.IsDock = false;
-            this.object_55e5c511_f4bc_4164_bc5e_5a3168a9c68f.IsInitiate = true;
-            this.object_55e5c511_f4bc_4164_bc5e_5a3168a9c68f.Location = new System.Drawing.Point(0, 0);
-            this.object_55e5c511_f4bc_4164_bc5e_5a3168a9c68f.Margin = new System.Windows.Forms.Padding(0);
-            this.object_55e5c511_f4bc_4164_bc5e_5a3168a9c68f.Name = "object_55e5c511_f4bc_4164_bc5e_5a3168a9c68f";
-            this.object_55e5c511_f4bc_4164_bc5e_5a3168a9c68f.RowCount = 1;
-            this.object_55e5c511_f4bc_4164_bc5e_5a3168a9c68f.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.object_55e5c511_f4bc_4164_bc5e_5a3168a9c68f.Size = new System.Drawing.Size(804, 36);
-            this.object_55e5c511_f4bc_4164_bc5e_5a3168a9c68f.TabIndex = 0;
-            this.object_55e5c511_f4bc_4164_bc5e_5a3168a9c68f.TagExtend = null;
-            this.object_55e5c511_f4bc_4164_bc5e_5a3168a9c68f.TagInfomation1 = null;
-            this.object_55e5c511_f4bc_4164_bc5e_5a3168a9c68f.TagInfomation2 = null;
+            this.commandBarLayout.CausesValidation = false;
+            this.commandBarLayout.ColumnCount = 1;
+            this.commandBarLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.commandBarLayout.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.commandBarLayout.IsDock = false;
+            this.commandBarLayout.IsInitiate = true;
+            this.commandBarLayout.Location = new System.Drawing.Point(0, 0);
+            this.commandBarLayout.Margin = new System.Windows.Forms.Padding(0);
+            this.commandBarLayout.Name = "commandBarLayout";
+            this.commandBarLayout.RowCount = 1;
+            this.commandBarLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.commandBarLayout.Size = new System.Drawing.Size(804, 36);
+            this.commandBarLayout.TabIndex = 0;
+            this.commandBarLayout.TagExtend = null;
+            this.commandBarLayout.TagInfomation1 = null;
+            this.commandBarLayout.TagInfomation2 = null;
             // 
             // uPanel1
             // 
@@ -868,8 +868,8 @@ namespace Addon.BatchScanner
             // ucCurrency1
             // 
             this.ucCurrency1.ControlEnabled = true;
-            this.ucCurrency1.Controls.Add(this.object_053d635a_fd2e_4be4_8a18_685710a01238);
-            this.ucCurrency1.Controls.Add(this.object_ded64fb2_ea8a_4f5c_a06e_a87ce34877a2);
+            this.ucCurrency1.Controls.Add(this.currencyLayout1);
+            this.ucCurrency1.Controls.Add(this.currencyLayout2);
             this.ucCurrency1.Controls.Add(this.uLayoutTable2);
             this.ucCurrency1.CurrencyCode = "";
             this.ucCurrency1.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -886,49 +886,49 @@ namespace Addon.BatchScanner
             this.ucCurrency1.Size = new System.Drawing.Size(245, 58);
             this.ucCurrency1.TabIndex = 8;
             // 
-            // object_053d635a_fd2e_4be4_8a18_685710a01238
+            // currencyLayout1
             // 
-            this.object_053d635a_fd2e_4be4_8a18_685710a01238.CausesValidation = false;
-            this.object_053d635a_fd2e_4be4_8a18_685710a01238.ColumnCount = 2;
-            this.object_053d635a_fd2e_4be4_8a18_685710a01238.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.object_053d635a_fd2e_4be4_8a18_685710a01238.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.object_053d635a_fd2e_4be4_8a18_685710a01238.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.object_053d635a_fd2e_4be4_8a18_685710a01238.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.object_053d635a_fd2e_4be4_8a18_685710a01238.IsDock = true;
-            this.object_053d635a_fd2e_4be4_8a18_685710a01238.IsInitiate = true;
-            this.object_053d635a_fd2e_4be4_8a18_685710a01238.Location = new System.Drawing.Point(0, 0);
-            this.object_053d635a_fd2e_4be4_8a18_685710a01238.Margin = new System.Windows.Forms.Padding(0);
-            this.object_053d635a_fd2e_4be4_8a18_685710a01238.Name = "object_053d635a_fd2e_4be4_8a18_685710a01238";
-            this.object_053d635a_fd2e_4be4_8a18_685710a01238.RowCount = 2;
-            this.object_053d635a_fd2e_4be4_8a18_685710a01238.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.object_053d635a_fd2e_4be4_8a18_685710a01238.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 29F));
-            this.object_053d635a_fd2e_4be4_8a18_685710a01238.Size = new System.Drawing.Size(245, 58);
-            this.object_053d635a_fd2e_4be4_8a18_685710a01238.TabIndex = 0;
-            this.object_053d635a_fd2e_4be4_8a18_685710a01238.TagExtend = null;
-            this.object_053d635a_fd2e_4be4_8a18_685710a01238.TagInfomation1 = null;
-            this.object_053d635a_fd2e_4be4_8a18_685710a01238.TagInfomation2 = null;
+            this.currencyLayout1.CausesValidation = false;
+            this.currencyLayout1.ColumnCount = 2;
+            this.currencyLayout1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.currencyLayout1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.currencyLayout1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.currencyLayout1.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.currencyLayout1.IsDock = true;
+            this.currencyLayout1.IsInitiate = true;
+            this.currencyLayout1.Location = new System.Drawing.Point(0, 0);
+            this.currencyLayout1.Margin = new System.Windows.Forms.Padding(0);
+            this.currencyLayout1.Name = "currencyLayout1";
+            this.currencyLayout1.RowCount = 2;
+            this.currencyLayout1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.currencyLayout1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 29F));
+            this.currencyLayout1.Size = new System.Drawing.Size(245, 58);
+            this.currencyLayout1.TabIndex = 0;
+            this.currencyLayout1.TagExtend = null;
+            this.currencyLayout1.TagInfomation1 = null;
+            this.currencyLayout1.TagInfomation2 = null;
             // 
-            // object_ded64fb2_ea8a_4f5c_a06e_a87ce34877a2
+            // currencyLayout2
             // 
-            this.object_ded64fb2_ea8a_4f5c_a06e_a87ce34877a2.CausesValidation = false;
-            this.object_ded64fb2_ea8a_4f5c_a06e_a87ce34877a2.ColumnCount = 2;
-            this.object_ded64fb2_ea8a_4f5c_a06e_a87ce34877a2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.object_ded64fb2_ea8a_4f5c_a06e_a87ce34877a2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.object_ded64fb2_ea8a_4f5c_a06e_a87ce34877a2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.object_ded64fb2_ea8a_4f5c_a06e_a87ce34877a2.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.object_ded64fb2_ea8a_4f5c_a06e_a87ce34877a2.IsDock = true;
-            this.object_ded64fb2_ea8a_4f5c_a06e_a87ce34877a2.IsInitiate = true;
-            this.object_ded64fb2_ea8a_4f5c_a06e_a87ce34877a2.Location = new System.Drawing.Point(0, 0);
-            this.object_ded64fb2_ea8a_4f5c_a06e_a87ce34877a2.Margin = new System.Windows.Forms.Padding(0);
-            this.object_ded64fb2_ea8a_4f5c_a06e_a87ce34877a2.Name = "object_ded64fb2_ea8a_4f5c_a06e_a87ce34877a2";
-            this.object_ded64fb2_ea8a_4f5c_a06e_a87ce34877a2.RowCount = 2;
-            this.object_ded64fb2_ea8a_4f5c_a06e_a87ce34877a2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.object_ded64fb2_ea8a_4f5c_a06e_a87ce34877a2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 29F));
-            this.object_ded64fb2_ea8a_4f5c_a06e_a87ce34877a2.Size = new System.Drawing.Size(245, 58);
-            this.object_ded64fb2_ea8a_4f5c_a06e_a87ce34877a2.TabIndex = 0;
-            this.object_ded64fb2_ea8a_4f5c_a06e_a87ce34877a2.TagExtend = null;
-            this.object_ded64fb2_ea8a_4f5c_a06e_a87ce34877a2.TagInfomation1 = null;
-            this.object_ded64fb2_ea8a_4f5c_a06e_a87ce34877a2.TagInfomation2 = null;
+            this.currencyLayout2.CausesValidation = false;
+            this.currencyLayout2.ColumnCount = 2;
+            this.currencyLayout2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.currencyLayout2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.currencyLayout2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.currencyLayout2.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.currencyLayout2.IsDock = true;
+            this.currencyLayout2.IsInitiate = true;
+            this.currencyLayout2.Location = new System.Drawing.Point(0, 0);
+            this.currencyLayout2.Margin = new System.Windows.Forms.Padding(0);
+            this.currencyLayout2.Name = "currencyLayout2";
+            this.currencyLayout2.RowCount = 2;
+            this.currencyLayout2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.currencyLayout2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 29F));
+            this.currencyLayout2.Size = new System.Drawing.Size(245, 58);
+            this.currencyLayout2.TabIndex = 0;
+            this.currencyLayout2.TagExtend = null;
+            this.currencyLayout2.TagInfomation1 = null;
+            this.currencyLayout2.TagInfomation2 = null;
             // 
             // uLayoutTable2
             // 
@@ -1156,7 +1156,7 @@ namespace Addon.BatchScanner
 
         private Retail.Component.Base.ULayoutTable uLayoutTable1;
         private Retail.Component.Extend.ucCommandBar ucCommandBarExt1;
-        private Retail.Component.Base.ULayoutTable object_55e5c511_f4bc_4164_bc5e_5a3168a9c68f;
+        private Retail.Component.Base.ULayoutTable commandBarLayout;
         private Retail.Component.Base.UGroupBox grbStatus;
         private Retail.Component.Base.ULayoutTable uLayoutTable4;
         private Retail.Component.Base.ULabel uLabel7;
@@ -1189,8 +1189,8 @@ namespace Addon.BatchScanner
         private Retail.Component.Base.ULabel uLabel10;
         private Retail.Component.Base.ULabel uLabel11;
         private Retail.Component.Extend.ucCurrency ucCurrency1;
-        private Retail.Component.Base.ULayoutTable object_053d635a_fd2e_4be4_8a18_685710a01238;
-        private Retail.Component.Base.ULayoutTable object_ded64fb2_ea8a_4f5c_a06e_a87ce34877a2;
+        private Retail.Component.Base.ULayoutTable currencyLayout1;
+        private Retail.Component.Base.ULayoutTable currencyLayout2;
         private Retail.Component.Base.ULayoutTable uLayoutTable2;
         private Retail.Component.Base.ULabel uLabel18;
         private Retail.Component.Base.UNumericUpDown nudShipCost;

@@ -345,10 +345,8 @@ namespace Addon.BatchScanner
                 // This is the inverse of ChangeCurrency. For example, price 13000 at rate 1300
                 // gives CurrencyAmt 10.00, and 10.00 × 1300 gives the price back. Rounding to 2
                 // decimals can make the round trip drift slightly.
-                decimal price2 = price / rate;
-
                 purchasebilldetail.CurrencyAmt =
-                    Retail.Util.ConvertUtil.Instance.RoundAmount(price2, 2, Retail.Object.LoginSystem.Instance.RountType1);
+                    Retail.Util.ConvertUtil.Instance.RoundAmount(price / rate, 2, Retail.Object.LoginSystem.Instance.RountType1);
 
                 gvList.RefreshData();
             }
@@ -382,12 +380,12 @@ namespace Addon.BatchScanner
             try
             {
                 decimal rate = ucCurrency1.ExchangeRate;
-                decimal price = Retail.Util.ConvertUtil.Instance.ToDecimal(purchasebilldetail.CurrencyAmt);
+                decimal currencyAmt = Retail.Util.ConvertUtil.Instance.ToDecimal(purchasebilldetail.CurrencyAmt);
                 
                 // This rebuilds the local price from the foreign amount, then recalculates amount
                 // and tax for the row. CurrencyAmt is the source value here, not Price.
                 purchasebilldetail.Price =
-                    Retail.Util.ConvertUtil.Instance.RoundAmount(price * rate, Retail.Object.LoginSystem.Instance.AmountPointCount, Retail.Object.LoginSystem.Instance.RountType1);
+                    Retail.Util.ConvertUtil.Instance.RoundAmount(currencyAmt * rate, Retail.Object.LoginSystem.Instance.AmountPointCount, Retail.Object.LoginSystem.Instance.RountType1);
                 
                 CalAmountTax(purchasebilldetail);
 
