@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -115,11 +116,11 @@ namespace Tests
         public static void WhenShown<T>(Action<T> action) where T : Form
         {
             // Only a form that opens after this call: forms of earlier tests may still be open.
-            Form[] before = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.OfType<Form>(Application.OpenForms));
+            Form[] before = Application.OpenForms.OfType<Form>().ToArray();
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += delegate
             {
-                T form = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<T>(Application.OpenForms), f => f.Visible && Array.IndexOf(before, f) < 0);
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && Array.IndexOf(before, f) < 0);
                 if (form == null)
                     return;
                 timer.Stop();
@@ -140,7 +141,7 @@ namespace Tests
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += delegate
             {
-                Form dialog = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<Form>(Application.OpenForms), f => f.Visible && f.GetType().Name == "DialogForm");
+                Form dialog = Application.OpenForms.OfType<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "DialogForm");
                 if (dialog == null)
                     return;
                 timer.Stop();
@@ -171,7 +172,7 @@ namespace Tests
         /// <summary>Sets the two dates of a date range control as the user picks them.</summary>
         public static void SetDates(Control dateBetween, DateTime start, DateTime end)
         {
-            DateTimePicker[] pickers = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.OrderBy(System.Linq.Enumerable.OfType<DateTimePicker>(dateBetween.Controls[0].Controls), p => p.Left));
+            DateTimePicker[] pickers = dateBetween.Controls[0].Controls.OfType<DateTimePicker>().OrderBy(p => p.Left).ToArray();
             pickers[0].Value = start;
             pickers[1].Value = end;
         }

@@ -34,7 +34,7 @@ DELIMITER $$
 -- Master data to send to the terminal: the items the store carries, with prices and stock.
 -- Empty/NULL filter parameters mean "no filter". Empty/NULL Warehouse_CODE = all warehouses of the store.
 -- Registration date filter (StartDate..EndDate, 'yyyyMMdd', inclusive) only when DateOption = '1'.
--- LanguageField is accepted but not used (one name per item in this stand-in).
+-- LanguageField is accepted but not used (the Item table holds one name per item).
 CREATE PROCEDURE spView_PB_BatchTerminal_Master (
     IN Store_CODE     VARCHAR(20),
     IN Warehouse_CODE VARCHAR(20),

@@ -1,5 +1,6 @@
 // Stand-in for DevExpress's editor settings (DevExpress.XtraEditors.Repository): the Properties
-// objects of the check box and the radio group, and the grid's check-box editor.
+// objects of the check box, radio group, button, image combo, date and progress bar editors, and
+// the mask settings.
 using System.Collections.Generic;
 using System.ComponentModel;
 using DevExpress.Utils;
@@ -47,8 +48,6 @@ namespace DevExpress.XtraEditors.Repository
 
 namespace DevExpress.XtraEditors.Repository
 {
-    using DevExpress.XtraEditors.Controls;
-
     public class MaskProperties
     {
         public string EditMask { get; set; }

@@ -166,12 +166,10 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value)
         {
-            RowHandle = rowHandle;
             Column = column;
             Value = value;
         }
 
-        public int RowHandle { get; private set; }
         public GridColumn Column { get; private set; }
         public object Value { get; private set; }
     }

@@ -70,7 +70,6 @@ namespace DevExpress.XtraEditors.Controls
 
         public EditorButton(ButtonPredefines kind)
         {
-            Kind = kind;
         }
 
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
@@ -79,8 +78,6 @@ namespace DevExpress.XtraEditors.Controls
             : this(kind)
         {
         }
-
-        public ButtonPredefines Kind { get; set; }
     }
 
     public class EditorButtonCollection : System.Collections.Generic.List<EditorButton>
@@ -143,10 +140,7 @@ namespace DevExpress.Utils
     {
         public KeyShortcut(System.Windows.Forms.Keys key)
         {
-            Key = key;
         }
-
-        public System.Windows.Forms.Keys Key { get; private set; }
     }
 }
 

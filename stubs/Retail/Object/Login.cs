@@ -58,25 +58,25 @@ namespace Retail.Object
     {
         public static IAccessLayer Load(string settingsFile)
         {
-            Dictionary<string, string> s = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            Dictionary<string, string> settings = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             foreach (string line in File.ReadAllLines(settingsFile))
             {
                 int i = line.IndexOf('=');
                 if (i > 0 && !line.TrimStart().StartsWith("#"))
-                    s[line.Substring(0, i).Trim()] = line.Substring(i + 1).Trim();
+                    settings[line.Substring(0, i).Trim()] = line.Substring(i + 1).Trim();
             }
-            AccessLayer access = new AccessLayer(s["ConnectionString"]);
+            AccessLayer access = new AccessLayer(settings["ConnectionString"]);
             AccessLayer.Current = access;
 
-            LoginSystem.Instance.National = (E_National)Enum.Parse(typeof(E_National), s["National"]);
-            LoginSystem.Instance.AmountPointCount = int.Parse(s["AmountPointCount"]);
-            LoginSystem.Instance.QuantityPointCount = int.Parse(s["QuantityPointCount"]);
-            LoginSystem.Instance.RountType1 = (E_RoundType)Enum.Parse(typeof(E_RoundType), s["RoundType"]);
-            LoginSystem.Instance.AppPath = s["AppPath"];
-            LoginSystem.Instance.ConfigFile = Path.GetFullPath(s["ConfigFile"]);
-            LoginEmployee.Instance.Employee_CODE = s["Employee_CODE"];
-            LoginEmployee.Instance.UseLanguageField = s["LanguageField"];
-            LoginStore.Instance.Store_CODE = s["Store_CODE"];
+            LoginSystem.Instance.National = (E_National)Enum.Parse(typeof(E_National), settings["National"]);
+            LoginSystem.Instance.AmountPointCount = int.Parse(settings["AmountPointCount"]);
+            LoginSystem.Instance.QuantityPointCount = int.Parse(settings["QuantityPointCount"]);
+            LoginSystem.Instance.RountType1 = (E_RoundType)Enum.Parse(typeof(E_RoundType), settings["RoundType"]);
+            LoginSystem.Instance.AppPath = settings["AppPath"];
+            LoginSystem.Instance.ConfigFile = Path.GetFullPath(settings["ConfigFile"]);
+            LoginEmployee.Instance.Employee_CODE = settings["Employee_CODE"];
+            LoginEmployee.Instance.UseLanguageField = settings["LanguageField"];
+            LoginStore.Instance.Store_CODE = settings["Store_CODE"];
 
             Retail.DataLayer.CDataLayerBase db = new Retail.DataLayer.CDataLayerBase(access);
             LoginStore.Instance.Name = Convert.ToString(db.GetScalar("SELECT StoreName FROM Store WHERE Store_CODE = @p0", LoginStore.Instance.Store_CODE));

@@ -1,6 +1,5 @@
 // Stand-in for the host ERP's value objects (Retail.Object): the unit-code item and the slip lines
 // the plug-in fills, with the members it sets and reads.
-using Retail.DataAccess;
 
 namespace Retail.Object
 {
@@ -20,7 +19,6 @@ namespace Retail.Object
     public class PurchaseBillDetail
     {
         public E_RowState RowState { get; set; }
-        public CommandParameter CommandParameter { get; set; }
         public string Item_CODE { get; set; }
         public string ItemName { get; set; }
         public string Barcode { get; set; }
@@ -47,7 +45,6 @@ namespace Retail.Object
     public class InventoryTransDetail
     {
         public E_RowState RowState { get; set; }
-        public CommandParameter CommandParameter { get; set; }
         public string Item_CODE { get; set; }
         public string IOType { get; set; }
         public string ItemName { get; set; }

@@ -118,7 +118,7 @@ namespace Retail.Component.Base
                 {
                     case Retail.Object.E_NumericPoint.Quantity:
                     case Retail.Object.E_NumericPoint.QUANTITY_POINT:
-                        return "N" + Retail.Object.LoginSystem.Instance.QuantityPointCount;
+                        return Retail.Object.LoginSystem.Instance.QuantityPoint;
                     case Retail.Object.E_NumericPoint.Point1:
                         return "N1";
                     default:
