@@ -65,7 +65,7 @@ namespace Addon.BatchScanner
 				}
 				// The focused row can be null even when the grid has rows, and a blank barcode has
 				// nothing to search for, so both cases leave the rows untouched.
-				if (batchTerminalExtend == null || !(batchTerminalExtend.Barcode.Trim() != string.Empty))
+				if (batchTerminalExtend == null || batchTerminalExtend.Barcode.Trim() == string.Empty)
 				{
 					return;
 				}
@@ -88,7 +88,7 @@ namespace Addon.BatchScanner
 				// duplicate scans of one barcode all resolve to the same item in one step.
 				foreach (BatchTerminalExtend current in this.m_BatchTerminalExtendList)
 				{
-					if (!(batchTerminalExtend.Barcode != current.Barcode))
+					if (batchTerminalExtend.Barcode == current.Barcode)
 					{
 						current.LargeCategoryName = item.LargeCategoryName;
 						current.Item_CODE = item.Item_CODE;
@@ -154,7 +154,7 @@ namespace Addon.BatchScanner
 						serialNoParam += string.Format("{0},", current.SerialNo);
 					}
 				}
-				if (!(serialNoParam == string.Empty))
+				if (serialNoParam != string.Empty)
 				{
 					if (!ismessage || UMessageBox.QuestionMessage("6075", "1540"))
 					{
