@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Data;
 using System.Windows.Forms;
-using System.Drawing;
 using System.ComponentModel;
 using System.Collections.Generic;
 using System.Text;
